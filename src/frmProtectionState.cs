@@ -6,7 +6,6 @@ using MONITOR_PRIROVIA_DZ.sets;
 
 namespace MONITOR_PRIROVIA_DZ {
 	public partial class frmProtectionState : Form {
-		private System.ComponentModel.IContainer components = null;
 		private bool fAcknowledgment = false;
 
 		public frmProtectionState(Devices.PRIROVIA_DZ dev) {

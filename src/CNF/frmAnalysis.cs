@@ -4,9 +4,6 @@ using System.Threading;
 using System.ComponentModel;
 using System.Drawing;
 
-using DEV_BASE;
-using DEV_BASE.IO;
-using DEV_BASE.Reader;
 
 using MONITOR_PRIROVIA_DZ.Analysis;
 using MONITOR_PRIROVIA_DZ.Devices;

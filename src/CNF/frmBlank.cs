@@ -22,6 +22,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         /// Shown in a combo box when the device byte matches none of its items.
         /// </summary>
         private const string strErr = "ERR";
+        private string MASK_DATA { get { return "$CNF_"; } }
         /// <summary>
         /// Asked on closing with unsaved edits: Yes writes them, No discards them, Cancel keeps the
         /// window open.

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using MONITOR_PRIROVIA_DZ.Devices;
 using MONITOR_PRIROVIA_DZ.Ex;
 using MONITOR_PRIROVIA_DZ.Ex.match;
-using MONITOR_PRIROVIA_DZ.Ex.Unit;
 using MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended;
 
 namespace MONITOR_PRIROVIA_DZ.CNF

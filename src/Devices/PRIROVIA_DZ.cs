@@ -7,8 +7,6 @@ using MONITOR_PRIROVIA_DZ.IO.ModBus_RTU;
 using MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended;
 
 using MONITOR_PRIROVIA_DZ.Ex.match;
-using MONITOR_PRIROVIA_DZ.Docx;
-using MONITOR_PRIROVIA_DZ.IEC60870.framesIniCh;
 
 
 namespace MONITOR_PRIROVIA_DZ.Devices

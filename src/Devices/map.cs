@@ -435,7 +435,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
             return toItemMap(select(masks, continuous));
         }
 
-        public bool testROMRow(MONITOR_PRIROVIA_DZ.dsMemory.tblROMRow row, ItemMap item, ref string msgErr)
+        public bool testROMRow(MONITOR_PRIROVIA_DZ.Devices.dsMemory.tblROMRow row, ItemMap item, ref string msgErr)
         {
             if (item.ID == "")
             {
@@ -451,12 +451,12 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                 else return true;
         }
 
-        public bool dataTableToArrys(MONITOR_PRIROVIA_DZ.dsMemory.tblROMDataTable tbl, ref IDataBlock[] dataBlocs, ref string msgErr)
+        public bool dataTableToArrys(MONITOR_PRIROVIA_DZ.Devices.dsMemory.tblROMDataTable tbl, ref IDataBlock[] dataBlocs, ref string msgErr)
         {
-            return dataTableToArrys((MONITOR_PRIROVIA_DZ.dsMemory.tblROMRow[])tbl.Select(), ref dataBlocs, ref msgErr);
+            return dataTableToArrys((MONITOR_PRIROVIA_DZ.Devices.dsMemory.tblROMRow[])tbl.Select(), ref dataBlocs, ref msgErr);
         }
 
-        public bool dataTableToArrys(MONITOR_PRIROVIA_DZ.dsMemory.tblROMRow[] Rows,
+        public bool dataTableToArrys(MONITOR_PRIROVIA_DZ.Devices.dsMemory.tblROMRow[] Rows,
             ref IDataBlock[] dataBlocs, ref string msgErr)
         {
             if (Rows.Length == 0)
@@ -465,26 +465,26 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                 return false;
             }
 
-            dsTemp.tblFROMDataTable tbl = new MONITOR_PRIROVIA_DZ.dsTemp.tblFROMDataTable();
+            dsTemp.tblFROMDataTable tbl = new MONITOR_PRIROVIA_DZ.Devices.dsTemp.tblFROMDataTable();
             ItemMap item;
-            MONITOR_PRIROVIA_DZ.dsTemp.tblFROMRow newRow;
+            MONITOR_PRIROVIA_DZ.Devices.dsTemp.tblFROMRow newRow;
             
             
-            foreach (MONITOR_PRIROVIA_DZ.dsMemory.tblROMRow Row in Rows)
+            foreach (MONITOR_PRIROVIA_DZ.Devices.dsMemory.tblROMRow Row in Rows)
             {
                 item = getItem(Row.ID);
                 if (!testROMRow(Row, item, ref msgErr)) return false;
 
-                newRow = (MONITOR_PRIROVIA_DZ.dsTemp.tblFROMRow)tbl.NewRow();
+                newRow = (MONITOR_PRIROVIA_DZ.Devices.dsTemp.tblFROMRow)tbl.NewRow();
                 newRow.Address = item.Address;     
                 newRow.data = Row.data;           
                 newRow.ID = Row.ID;
                 tbl.Rows.Add(newRow);
             }
             tbl.AcceptChanges();
-            MONITOR_PRIROVIA_DZ.dsTemp.tblFROMRow[] rows = (MONITOR_PRIROVIA_DZ.dsTemp.tblFROMRow[])tbl.Select("", "Address");
+            MONITOR_PRIROVIA_DZ.Devices.dsTemp.tblFROMRow[] rows = (MONITOR_PRIROVIA_DZ.Devices.dsTemp.tblFROMRow[])tbl.Select("", "Address");
             dataBlocs = new MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended.IDataBlock[0];
-            MONITOR_PRIROVIA_DZ.dsTemp.tblFROMRow tmpRow = rows[0];
+            MONITOR_PRIROVIA_DZ.Devices.dsTemp.tblFROMRow tmpRow = rows[0];
 
             uint baseAddress = tmpRow.Address;
             byte[] data = new byte[tmpRow.data.Length];

@@ -1105,7 +1105,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
                     if (readRecord < selectedRecords.Length)
                     {
                         FunctionResult res = _dev.F14(new F14Data[] { new F14Data((ushort)selectedRecords[readRecord], 0, 64, 6) }, -1);
-                        if (res.Result == QueryResult.OK && res.Data.Length == 135)
+                        if (res.Result == FunctionResults.OKQuery && res.Data.Length == 135)
                         {
                             dsLogs.tblLogErr.LoadLine(selectedRecords[readRecord], 5, res.Data, dsMemory.tblROM, isUserName);
                             readRecord++;
@@ -1117,7 +1117,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
             else
             {
                 FunctionResult res = _dev.F03(0xF14D, 2, -1);
-                if (res.Result == QueryResult.OK && res.Data.Length == 9)
+                if (res.Result == FunctionResults.OKQuery && res.Data.Length == 9)
                 {
                     if (records != res.Data[4]) records = res.Data[4];
                     if (countUpdateLog != res.Data[6]) countUpdateLog = res.Data[6];

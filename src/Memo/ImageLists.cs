@@ -6,7 +6,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
 {
     public class ImageLists
     {
-        public static ImageList CheckBox(CheckBoxState[] typs)
+        public static ImageList CheckBox(params CheckBoxState[] typs)
         {
             var il = new ImageList {ImageSize = new Size(16, 16), TransparentColor = Color.Transparent};
             foreach (var typ in typs)

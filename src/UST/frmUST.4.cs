@@ -17,7 +17,6 @@ using MONITOR_PRIROVIA_DZ.Ex;
 using System.Drawing.Drawing2D;
 using System.Xml.XPath;
 using System.Xml.Serialization;
-using MONITOR_PRIROVIA_DZ.Controls;
 using System.Resources;
 using System.Linq;
 
@@ -25,6 +24,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
 {
     public partial class frmUst : Form, IRequeryForm, IEditData
     {
+#if FOREIGN_PART // members of another program; they need types that this program lacks (see README)
         #region Поля
         /// <summary>
         /// Parameter store behind the db property; the BR1 logic handler writes into its
@@ -1125,6 +1125,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
             }
         }
         #endregion
+#endif
 
         #region Разметка
         /// <summary>

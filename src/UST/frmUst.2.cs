@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Threading;
 using MONITOR_PRIROVIA_DZ.Devices;
-using MONITOR_PRIROVIA_DZ.Devices.map;
+using static MONITOR_PRIROVIA_DZ.Devices.map;
 
 namespace MONITOR_PRIROVIA_DZ.UST
 {

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using MONITOR_PRIROVIA_DZ.Ex;
 using MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended;
 using System.ComponentModel;
-using MONITOR_PRIROVIA_DZ.Devices.map;
+using static MONITOR_PRIROVIA_DZ.Devices.map;
 using MONITOR_PRIROVIA_DZ.Properties;
 
 namespace MONITOR_PRIROVIA_DZ.UST

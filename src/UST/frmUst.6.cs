@@ -6,10 +6,7 @@ using System.Windows.Forms;
 
 using MONITOR_PRIROVIA_DZ.Ex;
 using MONITOR_PRIROVIA_DZ.Ex.match;
-using MONITOR_PRIROVIA_DZ.Ex.graph;
 using MONITOR_PRIROVIA_DZ.Devices;
-using MONITOR_PRIROVIA_DZ.Devices.ex;
-using DEV = MONITOR_PRIROVIA_DZ.Devices.dOwenPrOutInfo;
 
 namespace MONITOR_PRIROVIA_DZ.UST
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using MONITOR_PRIROVIA_DZ.Memo;
 using MONITOR_PRIROVIA_DZ.Ex;
 using MONITOR_PRIROVIA_DZ.Ex.match;
-using MONITOR_PRIROVIA_DZ.DevExpress;
 using MONITOR_PRIROVIA_DZ.Properties;
 
 namespace MONITOR_PRIROVIA_DZ.UST
@@ -492,7 +491,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
                 }
             }
             /// Установить AND и присвоение его координат подписи
-            public void set(Panel pn, Label lb)
+            public prmLocation set(Panel pn, Label lb)
             {
                 for (int index = 0; index < this.vis.Length; index++)
                 {
@@ -503,6 +502,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
                         this.vis[index] = true;
                     }
                 }
+                return this;
             }
             /// Закрыть невижимые prms
             public void end()

@@ -3,22 +3,9 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Threading;
 using System.Windows.Forms;
-using MONITOR_PRIROVIA_DZ.CM_RADIO;
-using MONITOR_PRIROVIA_DZ.Config;
-using MONITOR_PRIROVIA_DZ.Creator;
 using MONITOR_PRIROVIA_DZ.Devices;
-using MONITOR_PRIROVIA_DZ.Devices.PC710;
 using MONITOR_PRIROVIA_DZ.Ex;
-using MONITOR_PRIROVIA_DZ.Gos;
-using MONITOR_PRIROVIA_DZ.Gos.AdvancedLibs;
-using MONITOR_PRIROVIA_DZ.Gos.AdvancedLibs.Diagnostics;
-using MONITOR_PRIROVIA_DZ.Gos.AdvancedLibs.EventsExceptions;
-using MONITOR_PRIROVIA_DZ.Gos.AdvancedLibs.IEC60870;
-using MONITOR_PRIROVIA_DZ.Log;
 using MONITOR_PRIROVIA_DZ.Memo;
-using MONITOR_PRIROVIA_DZ.NodeData;
-using MONITOR_PRIROVIA_DZ.REG;
-using MONITOR_PRIROVIA_DZ.TabItems;
 
 namespace MONITOR_PRIROVIA_DZ.UST
 {
@@ -164,6 +151,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
         private Label labelNazBL;
         private Label labelNazUSK;
         private dsMemory dsMemoryDIRL;
+        private dsMemory.tblROMRow[] romCopyRows;
         private GroupBox groupBoxDF;
         private PrmCheckBox prmCheckBoxBR1_VKL;
         private PrmOnOffBox prmOnOffBoxBR1_ANOR;

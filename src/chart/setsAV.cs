@@ -2,7 +2,6 @@ using System.Drawing;
 
 using MONITOR_PRIROVIA_DZ.sets;
 
-using DEV_BASE;
 
 namespace MONITOR_PRIROVIA_DZ.chart
 {

@@ -5,7 +5,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using MONITOR_PRIROVIA_DZ.Devices;
-using MONITOR_PRIROVIA_DZ.Devices.map;
+using static MONITOR_PRIROVIA_DZ.Devices.map;
 using MONITOR_PRIROVIA_DZ.Memo;
 
 namespace MONITOR_PRIROVIA_DZ.toXML

@@ -130,11 +130,11 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
 
                     if (angleMaxSensitivity >= 0)
                     {
-                        left_BOUNDARY_OperateAngle = Ex.polar.angleTo360(angleMaxSensitivity - angleBandWidthSensitivity / 2);
-                        right_BOUNDARY_OperateAngle = Ex.polar.angleTo360(angleMaxSensitivity + angleBandWidthSensitivity / 2);
+                        left_BOUNDARY_OperateAngle = polar.angleTo360(angleMaxSensitivity - angleBandWidthSensitivity / 2);
+                        right_BOUNDARY_OperateAngle = polar.angleTo360(angleMaxSensitivity + angleBandWidthSensitivity / 2);
 
-                        left_BOUNDARY_OffAngle = Ex.polar.angleTo360(angleMaxSensitivity - angleBandWidthSensitivity / 2 - angleHysteresis);
-                        right_BOUNDARY_OffAngle = Ex.polar.angleTo360(angleMaxSensitivity + angleBandWidthSensitivity / 2 + angleHysteresis);
+                        left_BOUNDARY_OffAngle = polar.angleTo360(angleMaxSensitivity - angleBandWidthSensitivity / 2 - angleHysteresis);
+                        right_BOUNDARY_OffAngle = polar.angleTo360(angleMaxSensitivity + angleBandWidthSensitivity / 2 + angleHysteresis);
                     }
                     break;
                 case types.elliptical:
@@ -161,39 +161,39 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
                     }
                     calcLock();
 
-                    left_BOUNDARY_OperateAngle = Ex.polar.angleTo360(angleMaxSensitivity - 90);
-                    right_BOUNDARY_OperateAngle = Ex.polar.angleTo360(angleMaxSensitivity + 90);
+                    left_BOUNDARY_OperateAngle = polar.angleTo360(angleMaxSensitivity - 90);
+                    right_BOUNDARY_OperateAngle = polar.angleTo360(angleMaxSensitivity + 90);
 
-                    left_BOUNDARY_OffAngle = Ex.polar.angleTo360(angleMaxSensitivity - 90 - angleHysteresis);
-                    right_BOUNDARY_OffAngle = Ex.polar.angleTo360(angleMaxSensitivity + 90 + angleHysteresis);
+                    left_BOUNDARY_OffAngle = polar.angleTo360(angleMaxSensitivity - 90 - angleHysteresis);
+                    right_BOUNDARY_OffAngle = polar.angleTo360(angleMaxSensitivity + 90 + angleHysteresis);
                     break;
                 case types.polygonal:
-                    float Xr = Fpr < 90 ? Xy / Ex.polar.tan(Fpr) : 0;
-                    float Fc = Ex.polar.atan(Xy / (Rnp + Xr));
-                    float Fc2 = 90 + Ex.polar.atan(Rnp / (2 * Xy));
+                    float Xr = Fpr < 90 ? Xy / polar.tan(Fpr) : 0;
+                    float Fc = polar.atan(Xy / (Rnp + Xr));
+                    float Fc2 = 90 + polar.atan(Rnp / (2 * Xy));
                     float Fc3 = 360 - Fc2;
                     Xr = Rnp - Xr;
                     float Fc1;
 
                     if (Xr > 0)
-                        Fc1 = 270 + Ex.polar.atan(Xr / Xy);
+                        Fc1 = 270 + polar.atan(Xr / Xy);
                     else if (Xr < 0)
-                        Fc1 = 270 - Ex.polar.atan(System.Math.Abs(Xr / Xy));
+                        Fc1 = 270 - polar.atan(System.Math.Abs(Xr / Xy));
                     else
                         Fc1 = 270;   // -- Бесконечность
-                    float Fc0 = Ex.polar.atan(-1 / (3 * Ex.polar.tan(Fpr))) + 270;
+                    float Fc0 = polar.atan(-1 / (3 * polar.tan(Fpr))) + 270;
                     
                     for (int i = 0; i < _length; i++)
                     {
                         angle = toAngle(i);
                         if (angle >= Fc && angle < Fc2)
-                            on[i] = Xy / Ex.polar.sin(angle);
+                            on[i] = Xy / polar.sin(angle);
                         else if (angle >= Fc2 && (angle < Fc3 && Fc3 < Fc1 || angle < Fc0 && Fc3 >= Fc1))
-                            on[i] = System.Math.Abs(Rnp / (2 * Ex.polar.cos(180 - angle)));
+                            on[i] = System.Math.Abs(Rnp / (2 * polar.cos(180 - angle)));
                         else if (angle >= Fc3 && angle < Fc1)
-                            on[i] = System.Math.Abs(Xy / Ex.polar.sin(angle));
+                            on[i] = System.Math.Abs(Xy / polar.sin(angle));
                         else
-                            on[i] = Rnp * Ex.polar.tan(Fpr) / (Ex.polar.cos(angle) * Ex.polar.tan(Fpr) - Ex.polar.sin(angle));
+                            on[i] = Rnp * polar.tan(Fpr) / (polar.cos(angle) * polar.tan(Fpr) - polar.sin(angle));
                     }
 
                     if (angleMaxSensitivity > 180)
@@ -224,11 +224,11 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
                     }
                     calcLock();
 
-                    left_BOUNDARY_OperateAngle = Ex.polar.angleTo360(angleMaxSensitivity - angleBandWidthSensitivity / 2);
-                    right_BOUNDARY_OperateAngle = Ex.polar.angleTo360(angleMaxSensitivity + angleBandWidthSensitivity / 2);
+                    left_BOUNDARY_OperateAngle = polar.angleTo360(angleMaxSensitivity - angleBandWidthSensitivity / 2);
+                    right_BOUNDARY_OperateAngle = polar.angleTo360(angleMaxSensitivity + angleBandWidthSensitivity / 2);
 
-                    left_BOUNDARY_OffAngle = Ex.polar.angleTo360(angleMaxSensitivity - angleBandWidthSensitivity / 2 - angleHysteresis);
-                    right_BOUNDARY_OffAngle = Ex.polar.angleTo360(angleMaxSensitivity + angleBandWidthSensitivity / 2 + angleHysteresis);
+                    left_BOUNDARY_OffAngle = polar.angleTo360(angleMaxSensitivity - angleBandWidthSensitivity / 2 - angleHysteresis);
+                    right_BOUNDARY_OffAngle = polar.angleTo360(angleMaxSensitivity + angleBandWidthSensitivity / 2 + angleHysteresis);
                     break;
                 default:
                     for (int i = 0; i < _length; i++)

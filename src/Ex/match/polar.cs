@@ -57,7 +57,7 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
         /// Угол приведенный в заначение (0 - 360]
         /// </summary>
         /// <param name="angle">Исходный угол</param>
-        public static float angleTo360(float angle)
+        public static float angleTo360(this float angle)
         {
             // Adds or subtracts 360 until the value lies in (0, 360], so 0 becomes 360, -30
             // becomes 330 and 725 becomes 5; the loop runs once per full turn in the input.

@@ -237,9 +237,6 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
                                             else if (e.n == __count) _state = StatesQr.end;
                                             break;
 
-                                        case 15://F0F
-                                        case 21://F15
-                                            throw new NotImplementedException();
                                         case 5:
                                         case 7:	//F07	Чтение Кодов Состояния Устройства -
                                         case 8:	//F08	Диагностика
@@ -252,6 +249,8 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
                                         case 16:	//F10	До 100 Регистров
                                         case 18:	//F12	Сброс устройства
                                         case 19:	//F13	Чтение запроса устройства(F13)
+                                        case 15://F0F
+                                        case 21://F15
                                         default:
                                             if (_ExtHandler == null) throw new NotImplementedException();
                                             _ExtHandler.NewByte(ref _state, ref __count, e.n, e.b);
@@ -549,6 +548,40 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
         {
             FunctionResult res = SaveRegisters(16, Address, Values, ResponseTime, broadcast);
             if (LogFunction) D10 = res;
+            return res;
+        }
+
+        public FunctionResult F0F(UInt16 Address, UInt16 Count, byte[] Values, int ResponseTime = DEFAULT_RESPONSE_TIME, Boolean broadcast = false)
+        {
+            byte[] AdrBytes = BitConverter.GetBytes(Address);
+            byte[] CountBytes = BitConverter.GetBytes(Count);
+            byte[] Bytes = new byte[Values.Length + 9];
+            Bytes[0] = this.Address;
+            Bytes[1] = 15;
+            Bytes[2] = AdrBytes[1];
+            Bytes[3] = AdrBytes[0];
+            Bytes[4] = CountBytes[1];
+            Bytes[5] = CountBytes[0];
+            Bytes[6] = (byte)Values.Length;
+            Values.CopyTo(Bytes, 7);
+            FunctionResult res = Query(15, Bytes, 8, ResponseTime, new HandlerIS(new byte[] {
+                 this.Address,
+                 15,
+                 AdrBytes[1],
+                 AdrBytes[0],
+                 CountBytes[1],
+                 CountBytes[0],
+                 0,
+                 0}), broadcast);
+            if (LogFunction) D0F = res;
+            return res;
+        }
+
+        public FunctionResult F15()
+        {
+            FunctionResult res = Query(21, new byte[] { Address, 21, 0, 0, 0 }, 5, DEFAULT_RESPONSE_TIME,
+                new HandlerIS(new byte[] { Address, 21, 0, 0, 0 }));
+            if (LogFunction) D15 = res;
             return res;
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 
-using Logger = MONITOR_PRIROVIA_DZ.sets.ProgramLog;
 
 using MONITOR_PRIROVIA_DZ.IO;
 

@@ -13,13 +13,13 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
             this.reset();
         }
 
-        public read44Array(Devices.Device dew)
+        public read44Array(Device dew)
             : this()
         {
             this._Dew = dew;
         }
 
-        public read44Array(Devices.Device dew, uint address, int bytes)         
+        public read44Array(Device dew, uint address, int bytes)         
             : this(dew)
         {
             this.Address = address;
@@ -28,8 +28,8 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
 
         #endregion  конструкторы
                 
-        private Devices.Device _Dew;
-        public Devices.Device Dew
+        private Device _Dew;
+        public Device Dew
         {
             get { return _Dew; }
             set { if(!Processing) _Dew = value; }
@@ -81,7 +81,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
 
         public void reset()
         {
-            lock(keyLoc){Processing = false; _ReadBytes = 0;  Data = new byte[0]; ResultSync = Devices.FunctionResults.NoQuery; }
+            lock(keyLoc){Processing = false; _ReadBytes = 0;  Data = new byte[0]; ResultSync = FunctionResults.NoQuery; }
         }
 
         public void stop()
@@ -89,9 +89,9 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
             lock (keyLoc) { Processing = false; }
         }
 
-        private Devices.FunctionResults _ResultSync;
+        private FunctionResults _ResultSync;
         [Browsable(false)]
-        public Devices.FunctionResults ResultSync
+        public FunctionResults ResultSync
         {
             get => _ResultSync;
             protected set => _ResultSync = value;
@@ -113,7 +113,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
                 {
                     Data = new byte[_Bytes];
                     _ReadBytes = 0;
-                    ResultSync = Devices.FunctionResults.NoQuery;
+                    ResultSync = FunctionResults.NoQuery;
                     Processing = true;
                 }
             }
@@ -150,8 +150,8 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
             }
 
             byte[] bt = BitConverter.GetBytes(nextAddress);
-            Devices.FunctionResult fResult = _Dew.F44(page, bt[1], bt[0], (byte)bytes, -1);
-            if (fResult.Result == Devices.FunctionResults.OKQuery)
+            FunctionResult fResult = _Dew.F44(page, bt[1], bt[0], (byte)bytes, -1);
+            if (fResult.Result == FunctionResults.OKQuery)
             {
                 bool OK = false;
 
