@@ -203,5 +203,10 @@ namespace MONITOR_PRIROVIA_DZ
         private System.Windows.Forms.CheckBox[] wasOZs;
         private System.Windows.Forms.CheckBox[] wasZNZs;
         private System.Windows.Forms.CheckBox[] wasDFs;
+
+        private void InitializeComponent()
+        {
+            throw new System.NotImplementedException(); // placeholder: issue "Measurement and control windows"
+        }
     }
 }

@@ -1,0 +1,7 @@
+namespace MONITOR_PRIROVIA_DZ
+{
+    public interface IRequeryAnalogValues
+    {
+        bool isRequery();
+    }
+}

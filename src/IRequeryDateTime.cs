@@ -1,0 +1,6 @@
+namespace MONITOR_PRIROVIA_DZ
+{
+    public interface IRequeryDateTime
+    {
+    }
+}
