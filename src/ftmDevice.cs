@@ -1958,6 +1958,7 @@ namespace MONITOR_PRIROVIA_DZ
         public bool Requery()
         {
             bool fUpdateUst = false;
+            isUpdate = false;
 
             if (_fUpdateAll)
             {

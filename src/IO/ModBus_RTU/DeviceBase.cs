@@ -391,7 +391,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
                         } //switch
                 } //switch
             }//if(S.Query(Q))
-            else return new FunctionResult(FunctionResults.BusyChannel);
+            else { СurrentQuery.EndRead(); return new FunctionResult(FunctionResults.BusyChannel); }
         }
 
         /// <summary>
