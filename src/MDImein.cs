@@ -1,16 +1,191 @@
-// Placeholder: filled by the issue that owns this class.
 using System;
+using System.Collections.Generic;
+using System.IO.Ports;
+using System.Threading;
 using System.Windows.Forms;
+using MONITOR_PRIROVIA_DZ.IO;
+using MONITOR_PRIROVIA_DZ.Virtual.VDevices;
 
 namespace MONITOR_PRIROVIA_DZ
 {
+    /// <summary>
+    /// Главное окно: окна устройств, каналы связи и их опрос
+    /// </summary>
     public partial class MDImein : Form
     {
+        /// <summary>
+        /// Канал связи и его поток опроса окон устройств
+        /// </summary>
+        private class Line
+        {
+            public IChannel Channel;
+            public VPRIROVIA_DZ Virtual;
+            public List<ftmDevice> Devices = new List<ftmDevice>();
+            public volatile bool Run = true;
+
+            public void Poll()
+            {
+                while (Run)
+                {
+                    ftmDevice[] devs;
+                    lock (Devices) devs = Devices.ToArray();
+                    bool busy = false;
+                    foreach (ftmDevice dev in devs)
+                    {
+                        if (!Run) break;
+                        try
+                        {
+                            if (!dev.IsDisposed && dev.Requery()) busy = true;
+                        }
+                        catch (ObjectDisposedException) { }
+                        catch (InvalidOperationException) { }
+                    }
+                    if (!busy) Thread.Sleep(50);
+                }
+            }
+
+            public void Close()
+            {
+                Run = false;
+                if (Channel is SerialCannel) ((SerialCannel)Channel).Close();
+                if (Virtual != null) Virtual.Dispose();
+            }
+        }
+
+        private ds data = new ds();
+        private Dictionary<string, Line> lines = new Dictionary<string, Line>();
+
         public MDImein()
         {
-            throw new NotImplementedException();
+            InitializeComponent();
+            sets.Control.ResetDataFrms();
+            RefreshModeItems();
         }
-        internal ToolStripMenuItem cascadeRefresh;
-        internal ToolStripMenuItem autuRefresh;
+
+        /// <summary>
+        /// Строка устройства по ответу INFO; null - устройство не ответило
+        /// </summary>
+        private ds.dtDevicesRow newRow(IChannel channel, byte address, int offline)
+        {
+            Devices.PRIROVIA_DZ dev = new Devices.PRIROVIA_DZ() { ResponseTime = 45 };
+            dev.Address = address;
+            dev.Channel = channel;
+            Devices.PRIROVIA_DZ.INFO inf = dev.getINFO();
+            if (inf.Result != Devices.QueryResults.OK)
+            {
+                MessageBox.Show(this, "Нет связи с устройством по адресу " + address.ToString() + ".\n" + inf.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
+            }
+            ds.dtDevicesRow row = data.dtDevices.NewdtDevicesRow();
+            row.Address = address;
+            row.Offline = offline;
+            row.DEVNAME = inf.DEVNAME;
+            row.COD = inf.COD;
+            row.SN = inf.SN;
+            row.VERCPU = inf.VERCPU;
+            row.VERAI = inf.VERAI;
+            row.VERPW = inf.VERPW;
+            data.dtDevices.AdddtDevicesRow(row);
+            return row;
+        }
+
+        /// <summary>
+        /// Окно устройства на канале линии
+        /// </summary>
+        private void openDevice(string key, Line line, ds.dtDevicesRow row)
+        {
+            ftmDevice frm = new ftmDevice(row, line.Channel) { MdiParent = this };
+            frm.FormClosed += (s, e) =>
+            {
+                bool last;
+                lock (line.Devices)
+                {
+                    line.Devices.Remove(frm);
+                    last = line.Devices.Count == 0;
+                }
+                if (last)
+                {
+                    lines.Remove(key);
+                    line.Close();
+                }
+            };
+            lock (line.Devices) line.Devices.Add(frm);
+            if (!lines.ContainsKey(key))
+            {
+                lines.Add(key, line);
+                new Thread(line.Poll) { IsBackground = true, Name = key }.Start();
+            }
+            frm.Show();
+        }
+
+        private void connectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmConnect frm = new frmConnect();
+            if (frm.ShowDialog(this) != DialogResult.OK) return;
+            Line line;
+            bool isNew = !lines.TryGetValue(frm.PortName, out line);
+            if (isNew)
+            {
+                SerialCannel port = new SerialCannel(frm.PortName, frm.BaudRate, Parity.None, 8, StopBits.One);
+                try
+                {
+                    port.Open();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, "Порт " + frm.PortName + " не открыт.\n" + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                line = new Line() { Channel = port };
+            }
+            ds.dtDevicesRow row = newRow(line.Channel, frm.Address, 0);
+            if (row != null) openDevice(frm.PortName, line, row);
+            else if (isNew) line.Close();
+        }
+
+        private void openVirtualToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog.ShowDialog(this) != DialogResult.OK) return;
+            VPRIROVIA_DZ vdev;
+            try
+            {
+                vdev = new VPRIROVIA_DZ(openFileDialog.FileName) { Address = 1 };
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            Line line = new Line() { Channel = vdev.Channel, Virtual = vdev };
+            ds.dtDevicesRow row = newRow(line.Channel, vdev.Address, 1);
+            if (row != null) openDevice(openFileDialog.FileName, line, row);
+            else line.Close();
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void RefreshModeItems()
+        {
+            int mode = new sets.UserAppSetings().Mode;
+            userModeToolStripMenuItem.Checked = mode != (int)sets.Control.modes.engineering;
+            engineeringModeToolStripMenuItem.Checked = mode == (int)sets.Control.modes.engineering;
+        }
+
+        private void modeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new sets.UserAppSetings().Mode = (int)(sender == engineeringModeToolStripMenuItem ? sets.Control.modes.engineering : sets.Control.modes.user);
+            RefreshModeItems();
+            foreach (Form frm in MdiChildren)
+                if (frm is ftmDevice) ((ftmDevice)frm).RefreshMode();
+        }
+
+        private void MDImein_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            foreach (Line line in lines.Values) line.Close();
+            lines.Clear();
+        }
     }
 }

@@ -1,15 +1,17 @@
-// Placeholder: filled by the issue that owns this class.
 using System;
 using System.Windows.Forms;
 
 namespace MONITOR_PRIROVIA_DZ
 {
-    public partial class frmPSW : Form
-    {
-        public frmPSW(string caption)
-        {
-            throw new NotImplementedException();
-        }
-        internal MaskedTextBox maskedTextBox;
-    }
+	/// <summary>
+	/// Ввод пароля устройства для режима редактирования
+	/// </summary>
+	public partial class frmPSW : Form
+	{
+		public frmPSW(String caption)
+		{
+			InitializeComponent();
+			if (caption != "") this.Text = caption;
+		}
+	}
 }
