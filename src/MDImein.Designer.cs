@@ -157,6 +157,7 @@ namespace MONITOR_PRIROVIA_DZ
             this.Text = "Монитор ПРИРОВИА-ДЗ";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MDImein_FormClosed);
+            this.MdiChildActivate += new System.EventHandler(this.MDImein_MdiChildActivate);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
             this.ResumeLayout(false);

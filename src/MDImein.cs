@@ -92,7 +92,7 @@ namespace MONITOR_PRIROVIA_DZ
         /// <summary>
         /// Окно устройства на канале линии
         /// </summary>
-        private void openDevice(string key, Line line, ds.dtDevicesRow row)
+        private ftmDevice openDevice(string key, Line line, ds.dtDevicesRow row)
         {
             ftmDevice frm = new ftmDevice(row, line.Channel) { MdiParent = this };
             frm.FormClosed += (s, e) =>
@@ -116,50 +116,67 @@ namespace MONITOR_PRIROVIA_DZ
                 new Thread(line.Poll) { IsBackground = true, Name = key }.Start();
             }
             frm.Show();
+            return frm;
         }
 
         private void connectToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmConnect frm = new frmConnect();
-            if (frm.ShowDialog(this) != DialogResult.OK) return;
+            if (frm.ShowDialog(this) == DialogResult.OK) Connect(frm.PortName, frm.BaudRate, frm.Address);
+        }
+
+        /// <summary>
+        /// Окно устройства на последовательном порту; null - нет связи
+        /// </summary>
+        internal ftmDevice Connect(string portName, int baudRate, byte address)
+        {
             Line line;
-            bool isNew = !lines.TryGetValue(frm.PortName, out line);
+            bool isNew = !lines.TryGetValue(portName, out line);
             if (isNew)
             {
-                SerialCannel port = new SerialCannel(frm.PortName, frm.BaudRate, Parity.None, 8, StopBits.One);
+                SerialCannel port = new SerialCannel(portName, baudRate, Parity.None, 8, StopBits.One);
                 try
                 {
                     port.Open();
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(this, "Порт " + frm.PortName + " не открыт.\n" + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
+                    MessageBox.Show(this, "Порт " + portName + " не открыт.\n" + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return null;
                 }
                 line = new Line() { Channel = port };
             }
-            ds.dtDevicesRow row = newRow(line.Channel, frm.Address, 0);
-            if (row != null) openDevice(frm.PortName, line, row);
-            else if (isNew) line.Close();
+            ds.dtDevicesRow row = newRow(line.Channel, address, 0);
+            if (row != null) return openDevice(portName, line, row);
+            if (isNew) line.Close();
+            return null;
         }
 
         private void openVirtualToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (openFileDialog.ShowDialog(this) != DialogResult.OK) return;
+            if (openFileDialog.ShowDialog(this) == DialogResult.OK) OpenVirtual(openFileDialog.FileName);
+        }
+
+        /// <summary>
+        /// Окно виртуального устройства над файлом образа памяти; null - файл не открыт или нет связи
+        /// </summary>
+        internal ftmDevice OpenVirtual(string fileName)
+        {
             VPRIROVIA_DZ vdev;
             try
             {
-                vdev = new VPRIROVIA_DZ(openFileDialog.FileName) { Address = 1 };
+                vdev = new VPRIROVIA_DZ(fileName) { Address = 1 };
             }
             catch (Exception ex)
             {
                 MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
+                return null;
             }
             Line line = new Line() { Channel = vdev.Channel, Virtual = vdev };
             ds.dtDevicesRow row = newRow(line.Channel, vdev.Address, 1);
-            if (row != null) openDevice(openFileDialog.FileName, line, row);
-            else line.Close();
+            if (row != null) return openDevice(fileName, line, row);
+            line.Close();
+            return null;
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -180,6 +197,28 @@ namespace MONITOR_PRIROVIA_DZ
             RefreshModeItems();
             foreach (Form frm in MdiChildren)
                 if (frm is ftmDevice) ((ftmDevice)frm).RefreshMode();
+        }
+
+        /// <summary>
+        /// Пункты меню активного окна устройства ("Файл", "Настройки") - в главное меню
+        /// </summary>
+        private void MDImein_MdiChildActivate(object sender, EventArgs e)
+        {
+            if (mergedMenu != null) ToolStripManager.RevertMerge(menuStrip, mergedMenu);
+            mergedMenu = null;
+            if (ActiveMdiChild != null) mergeMenus(ActiveMdiChild);
+        }
+
+        private MenuStrip mergedMenu = null;
+
+        private void mergeMenus(Control control)
+        {
+            foreach (Control c in control.Controls)
+            {
+                if (mergedMenu == null && c is MenuStrip && ((MenuStrip)c).AllowMerge && ToolStripManager.Merge((MenuStrip)c, menuStrip))
+                    mergedMenu = (MenuStrip)c;
+                mergeMenus(c);
+            }
         }
 
         private void MDImein_FormClosed(object sender, FormClosedEventArgs e)

@@ -49,9 +49,8 @@ namespace MONITOR_PRIROVIA_DZ.Ex
             };
             // Form keeps its MDI client in the private field ctlClient; writing the panel's
             // MdiClient there makes the hidden form's MdiChildren, ActiveMdiChild and LayoutMdi
-            // work on the client inside this panel. If the field is not found, GetField returns
-            // null and this line throws NullReferenceException.
-            typeof(Form).GetField("ctlClient", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(MdiContainer, mdiClient);
+            // work on the client inside this panel. Under Mono the field is mdi_container.
+            (typeof(Form).GetField("ctlClient", BindingFlags.Instance | BindingFlags.NonPublic) ?? typeof(Form).GetField("mdi_container", BindingFlags.Instance | BindingFlags.NonPublic)).SetValue(MdiContainer, mdiClient);
             // Reading mdiClient.Handle inside the wrapper creates the client's window now if it
             // doesn't exist yet.
             mdiClienNative = new handleMdiClient(mdiClient);
