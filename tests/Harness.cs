@@ -19,6 +19,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
     static class Ui
     {
         static Form host;
+        static Thread thread;
         static readonly List<Form> seen = new List<Form>();
         public static readonly List<string> Messages = new List<string>();
         public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
@@ -29,7 +30,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
         {
             if (host != null) return;
             ManualResetEvent ready = new ManualResetEvent(false);
-            Thread t = new Thread(() =>
+            thread = new Thread(() =>
             {
                 Application.ThreadException += (s, ev) => Console.WriteLine("UI EXCEPTION " + ev.Exception);
                 host = new Form() { ShowInTaskbar = false };
@@ -40,9 +41,22 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 ready.Set();
                 Application.Run();
             }) { IsBackground = true };
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
             ready.WaitOne();
+        }
+
+        /// <summary>Closes every window and ends the UI thread (before the process ends)</summary>
+        public static void Stop()
+        {
+            if (host == null) return;
+            host.Invoke(new Action(() =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+                Application.ExitThread();
+            }));
+            thread.Join(10000);
+            host = null;
         }
 
         static void watch(object sender, EventArgs e)
@@ -100,6 +114,16 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 Thread.Sleep(50);
             }
             return false;
+        }
+    }
+
+    /// <summary>Tests that use the UI thread; it ends after the last of them</summary>
+    [CollectionDefinition("UI")]
+    public class UiCollection : ICollectionFixture<UiCollection.End>
+    {
+        public class End : IDisposable
+        {
+            public void Dispose() { Ui.Stop(); }
         }
     }
 

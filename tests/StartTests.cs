@@ -3,6 +3,7 @@ using Xunit;
 
 namespace MONITOR_PRIROVIA_DZ.Tests
 {
+    [Collection("UI")]
     public class StartTests
     {
         [Fact]
