@@ -1,14 +1,95 @@
-// Placeholder: filled by the issue that owns this class.
 using System;
+using System.Drawing;
 using System.Windows.Forms;
+using MONITOR_PRIROVIA_DZ.Devices;
 
 namespace MONITOR_PRIROVIA_DZ
 {
-    public partial class formRL : Form
+    /// <summary>
+    /// Состояние выходов одного модуля KL
+    /// </summary>
+    public partial class formRL : Form, IRequeryForm
     {
-        public formRL(int number, Devices.IDiscreteSignals signals, sets.IFormSettingsData settings)
+        private IDiscreteSignals _signals;
+        private sets.AppliFormSettings _sts;
+        private bool _fRefresh = true;  // перерисовать состояния
+        private bool _fSets = false;    // перерисовать подписи
+        private bool _fReadSets = true; // прочитать подписи из устройства
+
+        public formRL(int number, IDiscreteSignals signals, sets.IFormSettingsData settings)
         {
-            throw new NotImplementedException();
+            InitializeComponent();
+            _signals = signals;
+            _sts = new sets.AppliFormSettings(this, settings);
+            Text = "Выходы KL" + number.ToString();
+            for (int n = _signals.NumberSignalFirst; n <= _signals.NumberSignalLast; n++)
+                dataGridView.Rows.Add("KL" + n.ToString("00"), "", "");
+            _signals.DiscreteSignalsChanges += new DiscreteSignalsChangesDelegate(signals_DiscreteSignalsChanges);
+        }
+
+        private void signals_DiscreteSignalsChanges(object sender, DiscreteSignalsChangesEventArgs e)
+        {
+            _fRefresh = true;
+        }
+
+        public bool Requery(bool update, bool updateAll)
+        {
+            bool res = false;
+            if (updateAll) _fReadSets = true;
+            if (_fReadSets)
+            {
+                _fReadSets = false;
+                for (int n = _signals.NumberSignalFirst; n <= _signals.NumberSignalLast; n++)
+                    _signals.UpdateSets(n);
+                _fSets = true;
+                res = true;
+            }
+            if (update) _fRefresh = true;
+            return res;
+        }
+
+        public bool isRequery()
+        {
+            return true;
+        }
+
+        private void timer_Tick(object sender, EventArgs e)
+        {
+            if (_fSets)
+            {
+                _fSets = false;
+                for (int i = 0; i < _signals.Count; i++)
+                {
+                    string txt = "";
+                    foreach (ISignalSet set in _signals[_signals.NumberSignalFirst + i].sets)
+                        txt += (txt == "" ? "" : "; ") + set.text;
+                    dataGridView.Rows[i].Cells[2].Value = txt;
+                }
+            }
+            if (_fRefresh)
+            {
+                _fRefresh = false;
+                for (int i = 0; i < _signals.Count; i++)
+                {
+                    bool on = _signals[_signals.NumberSignalFirst + i].value;
+                    DataGridViewCell cell = dataGridView.Rows[i].Cells[1];
+                    cell.Value = on ? "Вкл" : "Откл";
+                    cell.Style.BackColor = on ? Color.LightGreen : SystemColors.Window;
+                    cell.Style.SelectionBackColor = cell.Style.BackColor;
+                }
+            }
+        }
+
+        private void formRL_Load(object sender, EventArgs e)
+        {
+            timer_Tick(sender, e);
+            timer.Start();
+        }
+
+        private void formRL_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            timer.Stop();
+            _signals.DiscreteSignalsChanges -= new DiscreteSignalsChangesDelegate(signals_DiscreteSignalsChanges);
         }
     }
 }

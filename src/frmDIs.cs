@@ -318,9 +318,10 @@ namespace MONITOR_PRIROVIA_DZ
             if (!this.readerRom.ReadData(this.dsMemory.tblROM, "$UST_", "$CNF_", -1))
             {
                 MessageBox.Show(this, "В карте памяти отсутствуют параметры $UST_*, и $CNF_* ... Дальнейшая работа невозможна.", this.Text);
+                lock (this.keyLokc) this.fOnReLoad = false;
                 return;
             }
-            if (!this.readerRom.IsReadOK) return;
+            if (!this.readerRom.IsReadOK) { lock (this.keyLokc) this.fOnReLoad = false; return; }
 
             // Order matters from here: tblBitMap is built from tblROM, tblDI from the whole
             // dsMemory, and each input takes its settings from tblDI.

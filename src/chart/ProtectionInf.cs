@@ -6,7 +6,7 @@ namespace MONITOR_PRIROVIA_DZ.chart
 {
 	internal class ProtectionInf : INotifyPropertyChanged
 	{
-		const string STR_OFF = "Oткл";
+		const string STR_OFF = "Откл";
 		const string STR_ERR = "Неверные настройки";
 
 		public event PropertyChangedEventHandler PropertyChanged;

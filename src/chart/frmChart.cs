@@ -438,6 +438,7 @@ namespace MONITOR_PRIROVIA_DZ.chart
 
                         if (tDef == 0)
                         {
+                            protections[inf.index] = null;
                             inf.err = false ;
                             inf.visible = true;
                         }
