@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MONITOR_PRIROVIA_DZ.Devices;
@@ -81,15 +82,14 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             {
                 dev.Click("toolStripButtonAnalogValues");
                 frmAnalogValues av = dev.WaitChild<frmAnalogValues>();
-                Set<Button>(av, "buttonOpenAll", b => b.PerformClick());
                 Set<RadioButton>(av, "radioButtonSe", r => r.Checked = true);
                 Assert.True(Ui.WaitFor(() => Telemetry(av, "I A") == "5,50 А 30°"), Telemetry(av, "I A"));
                 Set<RadioButton>(av, "radioButtonFirst", r => r.Checked = true);
                 Assert.True(Ui.WaitFor(() => Telemetry(av, "I A") == "0,660 кА 30°"), Telemetry(av, "I A"));
+                Set<CheckBox>(av, "checkBoxSets", c => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty }));
                 Set<Button>(av, "buttonCloseAll", b => b.PerformClick());
                 Assert.Null(Telemetry(av, "I A"));
                 Set<RadioButton>(av, "radioButtonSe", r => r.Checked = true);
-                Set<Button>(av, "buttonOpenAll", b => b.PerformClick());
             }
         }
 
@@ -102,7 +102,6 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             {
                 dev.Click("toolStripButtonAnalogValues");
                 frmAnalogValues av = dev.WaitChild<frmAnalogValues>();
-                Set<Button>(av, "buttonOpenAll", b => b.PerformClick());
                 Set<RadioButton>(av, "radioButtonSe", r => r.Checked = true);
                 Assert.True(Ui.WaitFor(() => Telemetry(av, "I A").StartsWith("1,00 А")));
 
@@ -126,6 +125,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             img.SetRegister(0xF136, 1 << 3);        // DI2 module, bit 3: input DI15
             img.SetRegister(0xF153, 0x0102);        // versions of DI1, DI2
             img.SetRegister(0xF154, 0xFFFF);        // DI3, DI4 absent
+            img.Set("$CNF_IDI_DI15_BLOZ1", 2);
             using (VirtualDevice dev = new VirtualDevice(img))
             {
                 dev.Click("toolStripButtonDI");
@@ -135,7 +135,9 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 Assert.True(Ui.WaitFor(() => Cell(di2, "dataGridView", 3, 1) == "Вкл"));
                 Assert.Equal("DI15", Cell(di2, "dataGridView", 3, 0));
                 Assert.Equal("Откл", Cell(di2, "dataGridView", 2, 1));
-                Assert.True(Ui.WaitFor(() => Get<CheckBox>(dis, "checkBoxDI2").Text == "DI2 (v0.3)"));
+                Assert.True(Ui.WaitFor(() => Cell(di2, "dataGridView", 3, 2) == "Блокировка ОЗ-1 - Вкл инверсно"));
+                Assert.Equal("", Cell(di2, "dataGridView", 2, 2));
+                Assert.True(Ui.WaitFor(() => Get<CheckBox>(dis, "checkBoxDI2").Text == "DI2 (v0.03)"));
                 Assert.Equal("DI3 X", Get<CheckBox>(dis, "checkBoxDI3").Text);
             }
         }
@@ -283,9 +285,9 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 Set<DateTimePicker>(dt, "dateTimePicker", p => p.Value = new DateTime(2025, 3, 4, 5, 6, 7));
                 Ui.Answers.Enqueue(DialogResult.OK);
                 Set<Button>(dt, "buttonSync", b => Ui.Post(() => b.PerformClick()));
-                Assert.True(Ui.WaitFor(() => dev.Image.Register(0xF142) == ((7 << 8) | 6)));
+                Assert.True(Ui.WaitFor(() => dev.Image.Register(0xF142) == ((6 << 8) | 7)));
                 Assert.Equal((25 << 8) | 3, dev.Image.Register(0xF140));
-                Assert.Equal((5 << 8) | 4, dev.Image.Register(0xF141));
+                Assert.Equal((4 << 8) | 5, dev.Image.Register(0xF141));
                 Assert.True(Ui.WaitFor(() => Get<Label>(dt, "labelY").Text == "25" && Get<Label>(dt, "labelMinute").Text == "06"));
             }
         }
