@@ -2988,7 +2988,7 @@ namespace MONITOR_PRIROVIA_DZ
             {
                 new Logs.frmLogErr(priroVia_DZ) { MdiParent = mdiPanel.GetMDIContainer, }.Show();
             }
-            else if (mdiPanel.ActiveMdiChild.GetType() != typeof(Logs.frmLogErr))
+            else if (mdiPanel.ActiveMdiChild?.GetType() != typeof(Logs.frmLogErr))
                 MDIControl.Activate(frmFind);
         }
 
@@ -2998,7 +2998,7 @@ namespace MONITOR_PRIROVIA_DZ
             if (frmFind == null)
                 new Logs.frmLogEvent(priroVia_DZ) { MdiParent = mdiPanel.GetMDIContainer }.Show();
             else
-                if (mdiPanel.ActiveMdiChild.GetType() != typeof(Logs.frmLogEvent))
+                if (mdiPanel.ActiveMdiChild?.GetType() != typeof(Logs.frmLogEvent))
                     MDIControl.Activate(frmFind);
         }
 
@@ -3008,7 +3008,7 @@ namespace MONITOR_PRIROVIA_DZ
             if (frmFind == null)
                 new Logs.frmLogOscillograms(priroVia_DZ) { MdiParent = mdiPanel.GetMDIContainer }.Show();
             else
-                if (mdiPanel.ActiveMdiChild.GetType() != typeof(Logs.frmLogOscillograms))
+                if (mdiPanel.ActiveMdiChild?.GetType() != typeof(Logs.frmLogOscillograms))
                     MDIControl.Activate(frmFind);
         }
 

@@ -39,6 +39,10 @@ namespace MONITOR_PRIROVIA_DZ.Logs
 
             private global::System.Data.DataColumn columndata;
 
+            private global::System.Data.DataColumn columnAText;
+
+            private global::System.Data.DataColumn columnuserName;
+
             public tblLogErrDataTable()
             {
                 this.TableName = "tblLogErr";
@@ -51,6 +55,10 @@ namespace MONITOR_PRIROVIA_DZ.Logs
                 base.Columns.Add(this.columnID);
                 this.columndata = new global::System.Data.DataColumn("data", typeof(byte[]));
                 base.Columns.Add(this.columndata);
+                this.columnAText = new global::System.Data.DataColumn("AText", typeof(string));
+                base.Columns.Add(this.columnAText);
+                this.columnuserName = new global::System.Data.DataColumn("userName", typeof(string));
+                base.Columns.Add(this.columnuserName);
             }
         }
 

@@ -687,7 +687,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
             // 
             this.ubDataGridViewTextBoxColumn.DataPropertyName = "Ub";
             this.ubDataGridViewTextBoxColumn.FillWeight = 60F;
-            this.ubDataGridViewTextBoxColumn.HeaderText = "Ub (А)";
+            this.ubDataGridViewTextBoxColumn.HeaderText = "Ub (В)";
             this.ubDataGridViewTextBoxColumn.Name = "ubDataGridViewTextBoxColumn";
             this.ubDataGridViewTextBoxColumn.ReadOnly = true;
             this.ubDataGridViewTextBoxColumn.Width = 60;
@@ -705,7 +705,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
             // 
             this.ucDataGridViewTextBoxColumn.DataPropertyName = "Uc";
             this.ucDataGridViewTextBoxColumn.FillWeight = 60F;
-            this.ucDataGridViewTextBoxColumn.HeaderText = "Uc (А)";
+            this.ucDataGridViewTextBoxColumn.HeaderText = "Uc (В)";
             this.ucDataGridViewTextBoxColumn.Name = "ucDataGridViewTextBoxColumn";
             this.ucDataGridViewTextBoxColumn.ReadOnly = true;
             this.ucDataGridViewTextBoxColumn.Width = 60;
@@ -741,7 +741,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
             // 
             this.ubcDataGridViewTextBoxColumn.DataPropertyName = "Ubc";
             this.ubcDataGridViewTextBoxColumn.FillWeight = 60F;
-            this.ubcDataGridViewTextBoxColumn.HeaderText = "Ubc (А)";
+            this.ubcDataGridViewTextBoxColumn.HeaderText = "Ubc (В)";
             this.ubcDataGridViewTextBoxColumn.Name = "ubcDataGridViewTextBoxColumn";
             this.ubcDataGridViewTextBoxColumn.ReadOnly = true;
             this.ubcDataGridViewTextBoxColumn.Width = 60;
@@ -1448,7 +1448,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
                             writer.Close();
                             return;
                         case 2:
-                            dsLogs.Namespace = "PRIROVIA-DZ    ";
+                            dsLogs.Namespace = "PRIROVIA-DZ    ".Trim();
                             dsLogs.Tables["tblLogErrUs"].WriteXml(saveFileDialog.FileName);
                             return;
                     }

@@ -1,0 +1,110 @@
+namespace MONITOR_PRIROVIA_DZ.Logs
+{
+    partial class frmLogOscillograms
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.panelH = new System.Windows.Forms.Panel();
+            this.labelCount = new System.Windows.Forms.Label();
+            this.buttonRefresh = new System.Windows.Forms.Button();
+            this.dataGridView = new System.Windows.Forms.DataGridView();
+            this.columnN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.columnTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.panelH.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panelH
+            // 
+            this.panelH.Controls.Add(this.labelCount);
+            this.panelH.Controls.Add(this.buttonRefresh);
+            this.panelH.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelH.Location = new System.Drawing.Point(0, 0);
+            this.panelH.Name = "panelH";
+            this.panelH.Size = new System.Drawing.Size(300, 35);
+            this.panelH.TabIndex = 0;
+            // 
+            // labelCount
+            // 
+            this.labelCount.Location = new System.Drawing.Point(93, 11);
+            this.labelCount.Name = "labelCount";
+            this.labelCount.Size = new System.Drawing.Size(200, 15);
+            this.labelCount.TabIndex = 1;
+            // 
+            // buttonRefresh
+            // 
+            this.buttonRefresh.Location = new System.Drawing.Point(6, 6);
+            this.buttonRefresh.Name = "buttonRefresh";
+            this.buttonRefresh.Size = new System.Drawing.Size(80, 23);
+            this.buttonRefresh.TabIndex = 0;
+            this.buttonRefresh.Text = "Обновить";
+            this.buttonRefresh.UseVisualStyleBackColor = true;
+            this.buttonRefresh.Click += new System.EventHandler(this.buttonRefresh_Click);
+            // 
+            // dataGridView
+            // 
+            this.dataGridView.AllowUserToAddRows = false;
+            this.dataGridView.AllowUserToDeleteRows = false;
+            this.dataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.columnN,
+            this.columnTime});
+            this.dataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView.Location = new System.Drawing.Point(0, 35);
+            this.dataGridView.Name = "dataGridView";
+            this.dataGridView.ReadOnly = true;
+            this.dataGridView.RowHeadersVisible = false;
+            this.dataGridView.Size = new System.Drawing.Size(300, 215);
+            this.dataGridView.TabIndex = 1;
+            // 
+            // columnN
+            // 
+            this.columnN.HeaderText = "№";
+            this.columnN.Name = "columnN";
+            this.columnN.ReadOnly = true;
+            this.columnN.Width = 50;
+            // 
+            // columnTime
+            // 
+            this.columnTime.HeaderText = "Время пуска";
+            this.columnTime.Name = "columnTime";
+            this.columnTime.ReadOnly = true;
+            this.columnTime.Width = 150;
+            // 
+            // frmLogOscillograms
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(300, 250);
+            this.Controls.Add(this.dataGridView);
+            this.Controls.Add(this.panelH);
+            this.Name = "frmLogOscillograms";
+            this.Text = "Осциллограммы";
+            this.panelH.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel panelH;
+        private System.Windows.Forms.Label labelCount;
+        private System.Windows.Forms.Button buttonRefresh;
+        private System.Windows.Forms.DataGridView dataGridView;
+        private System.Windows.Forms.DataGridViewTextBoxColumn columnN;
+        private System.Windows.Forms.DataGridViewTextBoxColumn columnTime;
+    }
+}
