@@ -18,10 +18,10 @@ namespace MONITOR_PRIROVIA_DZ.Virtual.VDevices {
       }
 
       /// <summary>
-      /// Виртуальное устройство над файлом образа памяти
+      /// Виртуальное устройство над файлом образа памяти (без буфера: каждая запись сразу в файле)
       /// </summary>
       public VPRIROVIA_DZ(string file)
-          : base(new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.Read)) {
+          : base(new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.Read, 1)) {
           fileMemory = file;
       }
 
