@@ -106,9 +106,9 @@ namespace MONITOR_PRIROVIA_DZ
             private void refreshData()
             {
                 voidDelegate f = refreshData;
-                if (ParentControl.InvokeRequired)
+                if (ParentControl.TopLevelControl.InvokeRequired) // Mono: a form loading inside its CreateHandle has no thread yet
                 {
-                    ParentControl.Invoke(f);
+                    ParentControl.TopLevelControl.Invoke(f);
                 }
                 else // this thread
                 {

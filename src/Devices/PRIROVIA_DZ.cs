@@ -441,7 +441,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
             F3Ioр = addAV(ref _analogValues, new analogVal("Угол 3Ioр", 0xF107, 1, 2, 0, "0") { parent = this });
             I1 = addAV(ref _analogValues, new analogVal("I1", 0xF108, 1, 2, 1, "0.00") { parent = this });
             I2 = addAV(ref _analogValues, new analogVal("I2", 0xF109, 1, 2, 1, "0.00") { parent = this });
-            I2diwI1 = addAV(ref _analogValues, new analogVal("I2", 0xF10A, 1, 2, 1, "0.00") { parent = this });
+            I2diwI1 = addAV(ref _analogValues, new analogVal("I2/I1", 0xF10A, 1, 2, 1, "0.00") { parent = this });
             Uab = addAV(ref _analogValues, new analogVal("Uab", 0xF10B, 1, 2, 1, "0.00") { parent = this });
             FUab = addAV(ref _analogValues, new analogVal("Угол Uab", 0xF10C, 1, 2, 0, "0") { parent = this });
             Ubc = addAV(ref _analogValues, new analogVal("Ubc", 0xF10D, 1, 2, 1, "0.00") { parent = this });

@@ -47,6 +47,19 @@ namespace MONITOR_PRIROVIA_DZ.Ex
             {
                 Parent = this
             };
+            // Mono's MdiClient takes its form from Parent: there the hidden form, as a child control
+            // filling the panel, holds the client.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                Form host = MdiContainer;
+                host.TopLevel = false;
+                mdiClient.Parent = host;
+                host.Parent = this;
+                host.Dock = DockStyle.Fill;
+                host.Visible = true;
+                host.BackColor = SystemColors.AppWorkspace;
+                BackgroundImageChanged += (s, e) => host.BackgroundImage = BackgroundImage;
+            }
             // Form keeps its MDI client in the private field ctlClient; writing the panel's
             // MdiClient there makes the hidden form's MdiChildren, ActiveMdiChild and LayoutMdi
             // work on the client inside this panel. Under Mono the field is mdi_container.

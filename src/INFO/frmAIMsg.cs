@@ -94,7 +94,7 @@ namespace MONITOR_PRIROVIA_DZ.INFO
             this.MinimizeBox = false;
             this.Name = "frmAIMsg";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Чтение жанных АИ";
+            this.Text = "Чтение данных АИ";
             this.Load += new System.EventHandler(this.frmSRAMMsg_Load);
             this.ResumeLayout(false);
 
@@ -118,7 +118,7 @@ namespace MONITOR_PRIROVIA_DZ.INFO
         private void setInfo()
         {
            // The percentage is clamped to 0–100: stepRead 30 of stepMax 120 gives 25.
-           float pr =((float)_parent.stepRead*100f/_parent.stepMax);
+           float pr = _parent.stepMax == 0 ? 100f : ((float)_parent.stepRead*100f/_parent.stepMax);
             
            if(pr<0) progressBar.Value=0;
             else if(pr>100) progressBar.Value=100;

@@ -1,22 +1,382 @@
-// Placeholder: filled by the issue that owns this class.
 using System;
+using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
+
+using MONITOR_PRIROVIA_DZ.Devices;
+using MONITOR_PRIROVIA_DZ.Ex;
+
 
 namespace MONITOR_PRIROVIA_DZ.INFO
 {
-    public partial class frmINFO : Form, IEditData
+    public partial class frmINFO : Form, IRequeryForm, IEditData
     {
-        public frmINFO(Devices.PRIROVIA_DZ dev, Devices.dsMemory ds, ParentInfo info)
+        #region Declarations
+        private const string strErr = "ERR";
+        private const string strWasSave = "Изменения, внесенные в текущие данные, не записаны в устройство.\nЗаписать в устройство эти изменения?";
+        
+        protected PRIROVIA_DZ _dev;
+        protected ParentInfo _info;
+
+        private delegate void voidDelegate();
+        #endregion
+        #region Constructor
+        public frmINFO(PRIROVIA_DZ dev, dsMemory ds, ParentInfo info)
         {
-            throw new NotImplementedException();
+            InitializeComponent();
+            initComponents();
+            readerRom.Dew = dev ;
+            writerRom.Dew = dev ;
+            _dev = dev;
+            _info = info;
+            _info.PropertyChanged += new PropertyChangedEventHandler( info_PropertyChanged );
+        }
+        #endregion
+
+        #region Data
+        /// <summary>
+        /// маска параметров для этого окна
+        /// </summary>
+        private string MASK_DATA
+        {
+            get
+            {
+                return "$INFO_";
+            }
+        }
+        /// <summary>
+        /// Признак - окно нужно закрыть после прерывания чтения
+        /// </summary>
+        private bool fClose = false;
+        /// <summary>
+        /// Свойство - пользователь произвел изменения данных ?
+        /// </summary>
+        public bool isEdit { get; private set; }
+        /// <summary>
+        /// Признак - изменения контролов вносит пользователь
+        /// </summary>
+        private bool fUserEdit = false;
+        #endregion
+        #region IEditDatae
+        /// <summary>
+        /// Событие - данные изменены пользователем !
+        /// </summary>
+        public event EventHandler EditData;
+        /// <summary>
+        /// Событие - происходит начало записи данных в устройство
+        /// Перед этим осуществляется синхронизация данных с таблицами Memory !
+        /// </summary>
+        public event EventHandler StartSaveData;
+        private void OnStartSaveData()
+        {
+            if (StartSaveData != null) StartSaveData( this, EventArgs.Empty);
+        }
+        /// <summary>
+        /// Событие - пользователь сохранил данные
+        /// </summary>
+        public event EventHandler SaveData;
+        /// <summary>
+        /// Пользователь изменил данные, вызывает обработчика :
+        /// 1. оповещение основного окна ( EditData )
+        /// </summary>
+        private void OnEditData()
+        {
+            isEdit = true;
+            buttonSave.Enabled = true;
+            if (EditData != null) EditData(this, new EventArgs());
+        }
+        /// <summary>
+        /// Пользователь сохранил данные, вызывает обработчика :
+        /// 1. оповещение основного окна ( SaveData )
+        /// </summary>
+        private void OnSaveData()
+        {
+            isEdit = false;
+            buttonSave.Enabled = false;
+            if (SaveData != null) SaveData(this, new EventArgs());
+        }
+        /// <summary>
+        /// Событие - пользователь отказался от сохранения данных
+        /// </summary>
+        public event EventHandler CancelEditData;
+        /// <summary>
+        /// Пользователь отказался от сохранения данных, вызывает обработчика :
+        /// 1. оповещение основного окна ( CancelEditData )
+        /// </summary>
+        private void OnCancelEditData()
+        {
+            isEdit = false;
+            buttonSave.Enabled = false;
+            if (CancelEditData != null) CancelEditData(this, new EventArgs());
         }
 
-        public bool isEdit { get { throw new NotImplementedException(); } }
-        public event EventHandler EditData;
-        public event EventHandler StartSaveData;
-        public event EventHandler SaveData;
-        public event EventHandler CancelEditData;
-        public void refreshData() { throw new NotImplementedException(); }
-        public void saveData() { throw new NotImplementedException(); }
+        #endregion
+
+        #region Requery
+        /// <summary>
+        /// Синхронизация операций чтения и записи данных устройства.
+        /// </summary>
+        public Boolean Requery(Boolean update, Boolean updateAll)
+        {
+            Boolean result = false;
+            if (readerRom.sync())
+                result = true;
+            if (writerRom.sync())
+                result = true;
+            return result;
+        }
+        /// <summary>
+        /// Можно ли выполнять Requery для этого окна ?
+        /// </summary>
+        public bool isRequery() { return true; }
+        #endregion
+
+        #region Info processing
+        /// <summary>
+        /// обработка состояния доступа к изменению значения
+        /// </summary>
+        private void info_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "onEdits")
+            {
+                EditsEnabled();
+            }
+
+            buttonSave.Enabled = _info.onEdits && isEdit;
+        }
+        #endregion
+        #region Обработчики событий
+        /// <summary>
+        /// прерывание чтения данных из устройства
+        /// нужно закрыть окно
+        /// </summary>
+        private void readerRom_BreakReadData(object sender, EventArgs e)
+        {
+            fClose = true;
+            timer.Start();
+        }
+        /// <summary>
+        /// закрытие окна после прерывания чтения, как только создан его дескриптор
+        /// </summary>
+        private void timer_Tick(object sender, EventArgs e)
+        {
+            if (fClose)
+            {
+                if (this.IsHandleCreated)
+                {
+                    timer.Stop();
+                    Close();
+                }
+            }
+        }
+        /// <summary>
+        /// завершение записи данных в устройство
+        /// </summary>
+        private void writerRom_EndWrite(object sender, EventArgs e)
+        {
+            dsMemory.Tables["tblROM"].AcceptChanges();
+        }
+        /// <summary>
+        /// Сохранение данных в устройстве
+        /// </summary>
+        public void saveData()
+        {
+            OnStartSaveData();  // перед сохранением синхронизируем данные с Memory.tblROM !
+            dsMemory.Tables["tblROM"].AcceptChanges();
+            dsMemory.tblROMRow[] array;
+            array = (dsMemory.tblROMRow[])dsMemory.Tables["tblROM"].Select("(onUpdate = True)");
+            writerRom.WriteData(array, true, true, true);
+            OnSaveData();
+        }
+        /// <summary>
+        /// Сохранение данных в устройстве
+        /// </summary>
+        private void buttonSave_Click(object sender, EventArgs e)
+        {
+            saveData();
+        }
+        /// <summary>
+        /// перед закрытием окна предложить записать несохраненные изменения
+        /// </summary>
+        private void frmBlank_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (!fClose)
+            if (isEdit)
+            {
+                DialogResult res = MessageBox.Show(this, strWasSave, Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                if (res == DialogResult.Yes) 
+                    saveData();
+                else
+                    if (res == DialogResult.No) 
+                        OnCancelEditData();
+                    else 
+                        e.Cancel = true;
+            }
+        }
+        private void frm_Load(object sender, EventArgs e)
+        {
+            EditsEnabled();
+            reLoad();
+        }
+        /// <summary>
+        /// Обновить данные, несохраненные изменения отменяются.
+        /// </summary>
+        public void refreshData()
+        {
+            if (isEdit) OnCancelEditData();
+            reLoad();
+        }
+        /// <summary>
+        /// Обновление данных
+        /// </summary>
+        private void buttonRefresh_Click(object sender, EventArgs e)
+        {
+            if (isEdit)
+            if (MessageBox.Show(this, "Изменения, внесенные в текущие данные, не записаны в устройство, при обновлении, эти изменения будут потеряны!", Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) 
+                return;
+            refreshData();
+        }
+        #endregion
+        #region Other functions
+        /// <summary>
+        /// Найти данные prm в текущем наборе локальной памяти устройства
+        /// </summary>
+        /// <param name="prm">Имя параметра</param>
+        private dsMemory.tblROMRow GetRowData(string prm)
+        {
+            return (dsMemory.tblROMRow)dsMemory.Tables["tblROM"].Rows.Find(MASK_DATA + prm);
+        }
+        /// <summary>
+        /// Записать новое значение параметра в локальную память устройства
+        /// </summary>
+        /// <param name="prm">Имя параметра</param>
+        /// <param name="bytes">Новое значение параметра</param>
+        private void UpdateDataRow(string prm, Byte[] bytes)
+        {
+            if (fUserEdit)
+            {
+                dsMemory.tblROMRow dataRow = GetRowData(prm);
+                if (dataRow.data.Length != bytes.Length) throw new InvalidOperationException("Размер данных параметра " + prm + " не совпадает с картой памяти.");
+                dataRow.BeginEdit();
+                dataRow.data = bytes;
+                dataRow.onUpdate = true;
+                dataRow.EndEdit();
+                OnEditData();
+            }
+        }
+        /// <summary>
+        /// Управление доступом к изменению свойств контролов
+        /// </summary>
+        private void EditsEnabled()
+        {
+            foreach (Control c in Controls)
+            {
+                if (c.GetType( ) == typeof( ValueUpDown ) ||
+                    c.GetType( ) == typeof( PrmComboBox ))
+                    if (c.Enabled != _info.onEdits)
+                        c.Enabled = _info.onEdits;
+            }
+        }
+        /// <summary>
+        /// Допустимые значения разрядов A…J кода модификации
+        /// </summary>
+        private static readonly byte[][] COD_VALUES = new byte[10][]
+        {
+            new byte[] { 1, 5 },
+            new byte[] { 0, 1, 2 },
+            new byte[] { 1, 2, 3, 4 },
+            new byte[] { 1, 2, 3, 4 },
+            new byte[] { 1, 2 },
+            new byte[] { 0, 1 },
+            new byte[] { 0, 1 },
+            new byte[] { 0, 1 },
+            new byte[] { 0, 1 },
+            new byte[] { 5, 6 }
+        };
+        /// <summary>
+        /// Инициализация составных контролов: разряды A…J кода модификации ($INFO_COD_A…J)
+        /// </summary>
+        private void initComponents()
+        {
+            for (int i = 0; i < COD_VALUES.Length; i++)
+            {
+                string d = ((char)('A' + i)).ToString();
+                Controls.Add(new Label()
+                {
+                    Location = new System.Drawing.Point(12 + i * 36, 32),
+                    Size = new System.Drawing.Size(32, 13),
+                    Text = d,
+                    TextAlign = System.Drawing.ContentAlignment.TopCenter
+                });
+                PrmComboBox ctr = new PrmComboBox()
+                {
+                    Location = new System.Drawing.Point(12 + i * 36, 48),
+                    Name = "prmComboBoxCOD_" + d,
+                    PrmName = "COD_" + d,
+                    Size = new System.Drawing.Size(32, 21),
+                    TabIndex = i
+                };
+                Controls.Add(ctr);
+                ctr.DataSource = Array.ConvertAll(COD_VALUES[i], v => new listItem(v, v.ToString()));
+                ctr.SelectedIndexChanged += new EventHandler(prmComboBox_SelectedIndexChanged);
+            }
+        }
+        /// <summary>
+        /// Перезагрузить данные
+        /// </summary>
+        private void reLoad()
+        {
+            fUserEdit = false;
+            dsMemory.Tables["tblROM"].Clear();
+            dsMemory.Tables["tblROM"].AcceptChanges();
+            if (!readerRom.ReadData((dsMemory.tblROMDataTable)(dsMemory.Tables["tblROM"]), MASK_DATA, -1))
+            {
+                MessageBox.Show(this, "В карте памяти отсутствуют параметры " + MASK_DATA + "... Дальнейшая работа невозможна.", Text);
+                throw new InvalidOperationException("В карте памяти отсутствуют параметры " + MASK_DATA);
+            }
+            if (!readerRom.IsReadOK) return;
+            foreach (Control c in this.Controls)
+            {
+                if (c.GetType() == typeof(ValueUpDown))
+                {
+                    ValueUpDown ctr = (ValueUpDown)c;
+                    if ((ctr.IntPart > 0) || (ctr.Fraction > 0))
+                        if (ctr.PrmName != "")
+                            ctr.setValue(GetRowData(ctr.PrmName).data, 0);
+                }
+                else
+                if (c.GetType() == typeof(PrmComboBox))
+                {
+                    PrmComboBox ctr = (PrmComboBox)c;
+                    if (ctr.PrmName != "")
+                    {
+                        ctr.SelectedValue = GetRowData(ctr.PrmName).data[0];
+                        if (ctr.SelectedIndex == -1)
+                            ctr.Text = strErr;
+                    }
+                }
+            }            
+            fUserEdit = true;
+        }
+        #endregion
+        #region Обработчики событий на изменение свойств контролов
+        /// <summary>
+        /// событие - изменение значения ValueUpDown
+        /// </summary>
+        private void valueUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            ValueUpDown ctr = (ValueUpDown)sender;
+            UpdateDataRow(ctr.PrmName, ctr.getBin());
+        }
+        /// <summary>
+        /// событие - изменение значения PrmComboBox
+        /// </summary>
+        private void prmComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            PrmComboBox ctr = (PrmComboBox)sender;
+            if (ctr.SelectedIndex > -1)
+                UpdateDataRow(ctr.PrmName, new Byte[1] { (Byte)ctr.SelectedValue });
+        }
+        #endregion
     }
 }

@@ -1,14 +1,15 @@
-// Placeholder: filled by the issue that owns this class.
-using System;
 using System.Windows.Forms;
 
 namespace MONITOR_PRIROVIA_DZ.INFO
 {
+    /// <summary>
+    /// Ход чтения ЗУ: окно закрывает frmReadBytes по получении ответа, Отмена прерывает ожидание
+    /// </summary>
     public partial class frmReadBytesMsg : Form
     {
         public frmReadBytesMsg()
         {
-            throw new NotImplementedException();
+            InitializeComponent();
         }
     }
 }
