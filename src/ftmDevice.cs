@@ -2367,7 +2367,7 @@ namespace MONITOR_PRIROVIA_DZ
 
                 IO.ModBus_RTU.FunctionResult r = priroVia_DZ.F03(0xF100, 77);
 
-                if (readTelemetry.Processing && r!= null && r.Result == IO.ModBus_RTU.FunctionResults.OKQuery && r.Data.Length == 1 + 2 + 77 * 2 )
+                if (readTelemetry.Processing && r!= null && r.Result == IO.ModBus_RTU.FunctionResults.OKQuery && r.Data.Length == 1 + 2 + 77 * 2 + 2)
                 {
                     lock (keyLockTelemetry)
                     {
@@ -2467,6 +2467,7 @@ namespace MONITOR_PRIROVIA_DZ
             catch (Exception ex)
             {
                 MessageBox.Show(this, ex.Message, "Ошибка файла данных заводских настроек", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             
             writerRom.WriteData(table.Select(), false, true);

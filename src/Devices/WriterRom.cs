@@ -90,6 +90,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                 }
                 return true;
             }
+            MessageBox.Show(ParentControl, merror, ParentControl.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return false;
         }
         /// <summary>Запись записей в устройство</summary>

@@ -64,7 +64,7 @@ namespace MONITOR_PRIROVIA_DZ.toXML
 		private void OnEditData()
 		{
 			isEdit = true;
-			buttonSave.Enabled = true;
+			buttonSave.Enabled = _info.onEdits;
 			if (EditData != null) EditData(this, new EventArgs());
 		}
 

@@ -1,4 +1,5 @@
-using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 
 namespace MONITOR_PRIROVIA_DZ.toXML
@@ -12,7 +13,13 @@ namespace MONITOR_PRIROVIA_DZ.toXML
             /// </summary>
             public void Load(TreeNodeCollection nodes)
             {
-                throw new NotImplementedException();
+                foreach (TreeNode node in nodes)
+                {
+                    if (node.Nodes.Count > 0)
+                        Load(node.Nodes);
+                    else if (node.Checked)
+                        Rows.Add(node.Name);
+                }
             }
 
             /// <summary>
@@ -20,7 +27,22 @@ namespace MONITOR_PRIROVIA_DZ.toXML
             /// </summary>
             public void SetChecked(TreeNodeCollection nodes)
             {
-                throw new NotImplementedException();
+                HashSet<string> names = new HashSet<string>();
+                foreach (DataRow row in Rows) names.Add(row["name"] as string ?? "");
+                setChecked(nodes, names);
+            }
+
+            // отмечает параметры шаблона, папку - если отмечен хоть один параметр в ней
+            private bool setChecked(TreeNodeCollection nodes, HashSet<string> names)
+            {
+                bool any = false;
+                foreach (TreeNode node in nodes)
+                {
+                    bool check = node.Nodes.Count > 0 ? setChecked(node.Nodes, names) : names.Contains(node.Name);
+                    if (node.Checked != check) node.Checked = check;
+                    any |= check;
+                }
+                return any;
             }
         }
     }
