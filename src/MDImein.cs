@@ -201,23 +201,53 @@ namespace MONITOR_PRIROVIA_DZ
 
         /// <summary>
         /// Пункты меню активного окна устройства ("Файл", "Настройки") - в главное меню
+        /// (MergeAction Insert по MergeIndex, MatchOnly - по тексту пункта)
         /// </summary>
         private void MDImein_MdiChildActivate(object sender, EventArgs e)
         {
-            if (mergedMenu != null) ToolStripManager.RevertMerge(menuStrip, mergedMenu);
-            mergedMenu = null;
+            for (int i = 0; i < mergedItems.Count; i++)
+                mergedHomes[i].Insert(Math.Min(mergedIndexes[i], mergedHomes[i].Count), mergedItems[i]);
+            mergedItems.Clear();
+            mergedHomes.Clear();
+            mergedIndexes.Clear();
             if (ActiveMdiChild != null) mergeMenus(ActiveMdiChild);
         }
 
-        private MenuStrip mergedMenu = null;
+        private List<ToolStripItem> mergedItems = new List<ToolStripItem>();
+        private List<ToolStripItemCollection> mergedHomes = new List<ToolStripItemCollection>();
+        private List<int> mergedIndexes = new List<int>();
 
         private void mergeMenus(Control control)
         {
             foreach (Control c in control.Controls)
             {
-                if (mergedMenu == null && c is MenuStrip && ((MenuStrip)c).AllowMerge && ToolStripManager.Merge((MenuStrip)c, menuStrip))
-                    mergedMenu = (MenuStrip)c;
+                if (c is MenuStrip && ((MenuStrip)c).AllowMerge && mergedItems.Count == 0)
+                    mergeItems(((MenuStrip)c).Items, menuStrip.Items);
                 mergeMenus(c);
+            }
+        }
+
+        private void mergeItems(ToolStripItemCollection source, ToolStripItemCollection target)
+        {
+            ToolStripItem[] items = new ToolStripItem[source.Count];
+            source.CopyTo(items, 0);
+            for (int i = 0; i < items.Length; i++)
+            {
+                ToolStripItem item = items[i];
+                if (item.MergeAction == MergeAction.Insert)
+                {
+                    mergedItems.Add(item);
+                    mergedHomes.Add(source);
+                    mergedIndexes.Add(i);
+                    target.Insert(Math.Min(item.MergeIndex, target.Count), item);
+                }
+                else if (item.MergeAction == MergeAction.MatchOnly && item is ToolStripMenuItem)
+                    foreach (ToolStripItem match in target)
+                        if (match is ToolStripMenuItem && match.Text == item.Text)
+                        {
+                            mergeItems(((ToolStripMenuItem)item).DropDownItems, ((ToolStripMenuItem)match).DropDownItems);
+                            break;
+                        }
             }
         }
 
