@@ -167,7 +167,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             return (ushort)(Bytes[0xF0000 + (register - 0xF000) * 2] * 256 + Bytes[0xF0000 + (register - 0xF000) * 2 + 1]);
         }
 
-        /// <summary>An image that answers INFO: name, code 1011100005, SN 123456, versions 1.01/1.02/1.03</summary>
+        /// <summary>An image that answers INFO: name, code 1011100005, SN 123456, versions 1.01/1.02/1.03; password 1234</summary>
         public static DeviceImage WithInfo()
         {
             DeviceImage img = new DeviceImage();
@@ -181,6 +181,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             img.SetRegister(0xF20E, 102);
             img.SetRegister(0xF20F, 103);
             img.Set("$INFO_COD_A", 1);
+            img.Set("$SET_PSWD", 1234 >> 8, 1234 & 0xFF);
             return img;
         }
 
@@ -221,6 +222,22 @@ namespace MONITOR_PRIROVIA_DZ.Tests
 
         /// <summary>Clicks a tool button or menu item of the device window by its field name</summary>
         public void Click(string name) { Ui.Post(() => ((ToolStripItem)Ui.field(Window, name)).PerformClick()); }
+
+        /// <summary>Edit mode through the device window's password dialog</summary>
+        public bool EditOn(string password = "1234")
+        {
+            Ui.OnDialog = f =>
+            {
+                if (!(f is frmPSW)) return false;
+                ((frmPSW)f).maskedTextBox.Text = password;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            };
+            Click("editToolStripMenuItem");
+            bool on = Ui.WaitFor(() => ((ParentInfo)Ui.field(Window, "info")).onEdits, 5000);
+            Ui.OnDialog = null;
+            return on;
+        }
 
         /// <summary>The open child window of the given type in the device window</summary>
         public T Child<T>() where T : Form

@@ -25,5 +25,17 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 Assert.Equal("3-я гр. уст.", dev.Get<ToolStripTextBox>("toolStripTextBoxUST").Text);
             }
         }
+    
+        [Fact]
+        public void RightPasswordTurnsEditModeOnWrongOneIsRefused()
+        {
+            using (VirtualDevice dev = new VirtualDevice())
+            {
+                Assert.False(dev.EditOn("4321"));
+                Assert.Contains("Неверно введен пароль устройства.", Ui.Messages);
+                Assert.True(dev.EditOn("1234"));
+                Assert.True(dev.Get<ToolStripMenuItem>("saveToToolPCStripMenuItem").Enabled);
+            }
+        }
     }
 }
