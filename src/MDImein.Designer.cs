@@ -152,7 +152,6 @@ namespace MONITOR_PRIROVIA_DZ
             this.ClientSize = new System.Drawing.Size(1024, 720);
             this.Controls.Add(this.menuStrip);
             this.IsMdiContainer = true;
-            this.MainMenuStrip = this.menuStrip;
             this.Name = "MDImein";
             this.Text = "Монитор ПРИРОВИА-ДЗ";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;

@@ -58,6 +58,8 @@ namespace MONITOR_PRIROVIA_DZ
         public MDImein()
         {
             InitializeComponent();
+            // Mono сам отменяет слияние с MainMenuStrip (при активации и закрытии окна) через тот же RevertMerge
+            if (Type.GetType("Mono.Runtime") == null) MainMenuStrip = menuStrip;
             sets.Control.ResetDataFrms();
             RefreshModeItems();
         }
@@ -95,8 +97,12 @@ namespace MONITOR_PRIROVIA_DZ
         private ftmDevice openDevice(string key, Line line, ds.dtDevicesRow row)
         {
             ftmDevice frm = new ftmDevice(row, line.Channel) { MdiParent = this };
+            // пункты меню возвращаются в окно до его уничтожения: Mono уничтожает окно до FormClosed
+            // и не сообщает MdiChildActivate следующему окну
+            frm.FormClosing += (s, e) => { if (!e.Cancel) revertMerge(); };
             frm.FormClosed += (s, e) =>
             {
+                if (ActiveMdiChild != frm) MDImein_MdiChildActivate(this, EventArgs.Empty);
                 bool last;
                 lock (line.Devices)
                 {
@@ -204,12 +210,28 @@ namespace MONITOR_PRIROVIA_DZ
         /// </summary>
         private void MDImein_MdiChildActivate(object sender, EventArgs e)
         {
-            if (mergedMenu != null) ToolStripManager.RevertMerge(menuStrip, mergedMenu);
-            mergedMenu = null;
+            revertMerge();
             if (ActiveMdiChild != null) mergeMenus(ActiveMdiChild);
         }
 
         private MenuStrip mergedMenu = null;
+
+        /// <summary>
+        /// Отмена слияния меню. RevertMerge в Mono приводит каждый пункт меню-источника к ToolStripMenuItem:
+        /// остальные пункты (поле со списком, текстовые поля) на это время убираются из него
+        /// </summary>
+        private void revertMerge()
+        {
+            if (mergedMenu == null) return;
+            ToolStripItem[] items = new ToolStripItem[mergedMenu.Items.Count];
+            mergedMenu.Items.CopyTo(items, 0);
+            foreach (ToolStripItem item in items)
+                if (!(item is ToolStripMenuItem)) mergedMenu.Items.Remove(item);
+            ToolStripManager.RevertMerge(menuStrip, mergedMenu);
+            for (int i = 0; i < items.Length; i++)
+                if (!(items[i] is ToolStripMenuItem)) mergedMenu.Items.Insert(i, items[i]);
+            mergedMenu = null;
+        }
 
         private void mergeMenus(Control control)
         {

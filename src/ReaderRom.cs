@@ -33,6 +33,8 @@ namespace MONITOR_PRIROVIA_DZ
             protected string _maskLast;
             protected dsMemory.tblROMDataTable _tbl;
             private int _length = -1;
+            // поток окон: в Mono InvokeRequired формы до конца её Load возвращает false (и Invoke вызывает сразу)
+            private readonly System.Threading.Thread _uiThread = System.Threading.Thread.CurrentThread;
 
             #endregion
 
@@ -106,9 +108,9 @@ namespace MONITOR_PRIROVIA_DZ
             private void refreshData()
             {
                 voidDelegate f = refreshData;
-                if (ParentControl.InvokeRequired)
+                if (ParentControl.InvokeRequired || System.Threading.Thread.CurrentThread != _uiThread)
                 {
-                    ParentControl.Invoke(f);
+                    ParentControl.EndInvoke(ParentControl.BeginInvoke(f));
                 }
                 else // this thread
                 {

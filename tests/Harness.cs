@@ -68,7 +68,8 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 {
                     seen.Add(f);
                     Messages.Add((string)field(f, "msgbox_text"));
-                    f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : ((Button[])field(f, "buttons"))[0].DialogResult;
+                    if (Answers.Count > 0) f.DialogResult = Answers.Dequeue();
+                    else ((Button[])field(f, "buttons"))[0].PerformClick(); // Mono's buttons carry no DialogResult
                 }
                 else if (f.Modal && OnDialog != null && OnDialog(f)) seen.Add(f);
             }

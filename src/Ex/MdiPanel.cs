@@ -47,6 +47,10 @@ namespace MONITOR_PRIROVIA_DZ.Ex
             {
                 Parent = this
             };
+            // Mono's MdiClient takes its Parent for the MDI form (activation, closing, layout): there the
+            // client goes into the container form, which is shown without border inside the panel.
+            bool mono = Type.GetType("Mono.Runtime") != null;
+            if (mono) MdiContainer.TopLevel = false;
             // Form keeps its MDI client in the private field ctlClient; writing the panel's
             // MdiClient there makes the hidden form's MdiChildren, ActiveMdiChild and LayoutMdi
             // work on the client inside this panel. Under Mono the field is mdi_container.
@@ -54,6 +58,14 @@ namespace MONITOR_PRIROVIA_DZ.Ex
             // Reading mdiClient.Handle inside the wrapper creates the client's window now if it
             // doesn't exist yet.
             mdiClienNative = new handleMdiClient(mdiClient);
+            if (mono)
+            {
+                MdiContainer.Dock = DockStyle.Fill;
+                mdiClient.Parent = MdiContainer;
+                MdiContainer.Parent = this;
+                MdiContainer.Visible = true;
+                BackgroundImageChanged += (s, e) => MdiContainer.BackgroundImage = BackgroundImage;
+            }
 
             MdiContainer.MdiChildActivate += new EventHandler(MdiContainer_MdiChildActivate);
         }
@@ -242,9 +254,9 @@ namespace MONITOR_PRIROVIA_DZ.Ex
                     int delta = CaptionSize / 2;
                     foreach (Form form in MdiChildren)
                     {
-                        form.Location = ptNew;
                         if (form.WindowState != FormWindowState.Normal)
                             form.WindowState = FormWindowState.Normal;
+                        form.Location = ptNew;
 
                         ptNew = new Point(ptNew.X + delta, ptNew.Y + CaptionSize);
                         // Activating each child in turn leaves the last one placed as the active,

@@ -8,54 +8,75 @@ namespace MONITOR_PRIROVIA_DZ.IO
     {
         #region операции класса
         byte tempByteRead;
+        // Mono: ReceivedBytesThreshold не реализован (1 - и так значение по умолчанию), DataReceived не вызывается
+        static readonly bool mono = Type.GetType("Mono.Runtime") != null;
         
         public SerialCannel()
             : base()
         {
             DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
-            base.ReceivedBytesThreshold = 1;
+            if (!mono) base.ReceivedBytesThreshold = 1;
         }
 
         public SerialCannel(System.ComponentModel.IContainer container)
             : base(container)
         {
             DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
-            base.ReceivedBytesThreshold = 1;
+            if (!mono) base.ReceivedBytesThreshold = 1;
         }
 
         public SerialCannel(string portName)
             : base(portName)
         {
             DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
-            base.ReceivedBytesThreshold = 1;
+            if (!mono) base.ReceivedBytesThreshold = 1;
         }
 
         public SerialCannel(string portName, int baudRate)
             : base(portName, baudRate)
         {
             DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
-            base.ReceivedBytesThreshold = 1;
+            if (!mono) base.ReceivedBytesThreshold = 1;
         }
 
         public SerialCannel(string portName, int baudRate, Parity parity)
             : base(portName, baudRate, parity)
         {
             DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
-            base.ReceivedBytesThreshold = 1;
+            if (!mono) base.ReceivedBytesThreshold = 1;
         }
 
         public SerialCannel(string portName, int baudRate, Parity parity, int dataBits)
             : base(portName, baudRate, parity, dataBits)
         {
             DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
-            base.ReceivedBytesThreshold = 1;
+            if (!mono) base.ReceivedBytesThreshold = 1;
         }
 
         public SerialCannel(string portName, int baudRate, Parity parity, int dataBits, StopBits stopBits)
             : base(portName, baudRate, parity, dataBits, stopBits)
         {
             DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
-            base.ReceivedBytesThreshold = 1;
+            if (!mono) base.ReceivedBytesThreshold = 1;
+        }
+
+        /// <summary>
+        /// Открытие порта. Mono не вызывает событие DataReceived: принятые байты передаёт поток порта
+        /// </summary>
+        public new void Open()
+        {
+            base.Open();
+            if (mono)
+                new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        while (IsOpen)
+                            if (BytesToRead > 0) serialPort_DataReceived(this, null);
+                            else System.Threading.Thread.Sleep(1);
+                    }
+                    catch { }
+                }) { IsBackground = true }.Start();
         }
         #endregion
         #region IChannel Members

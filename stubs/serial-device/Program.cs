@@ -4,9 +4,12 @@
 // the memory image file named on the command line. A frame with another address, a bad CRC or a broadcast
 // gets no answer, as on a real RS-485 line.
 //   mono serial-device.exe <port> <memory image> [address=1] [baud=9600]
+// Mono 6.8's SerialPort can't open a pseudo-terminal: its DTR/RTS call (set_signal, TIOCMGET) fails there
+// with ENOTTY, so under Mono that call is made a no-op before the port opens.
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;
+using System.Runtime.InteropServices;
 using MONITOR_PRIROVIA_DZ.IO;
 using MONITOR_PRIROVIA_DZ.Virtual.VDevices;
 
@@ -25,6 +28,8 @@ namespace SerialDevice
             int baud = args.Length > 3 ? int.Parse(args[3]) : 9600;
             VPRIROVIA_DZ device = new VPRIROVIA_DZ(args[1]) { Address = address };
             SlaveModBusRTU channel = (SlaveModBusRTU)device.Channel;
+            if (Type.GetType("Mono.Runtime") != null)
+                mono_dllmap_insert(IntPtr.Zero, "MonoPosixHelper", "set_signal", "libMonoPosixHelper.so", "getpid");
             SerialPort port = new SerialPort(args[0], baud, Parity.None, 8, StopBits.One);
             port.Open();
             Console.WriteLine("serial-device: " + args[0] + ", address " + address + ", image " + args[1]);
@@ -45,6 +50,9 @@ namespace SerialDevice
                 if (answer != null) port.Write(answer, 0, answer.Length);
             }
         }
+
+        [DllImport("__Internal")]
+        static extern void mono_dllmap_insert(IntPtr assembly, string dll, string func, string tdll, string tfunc);
 
         /// <summary>
         /// Length of a request frame by its function code, once the bytes that give it are in; 0 - not known yet
