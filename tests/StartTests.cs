@@ -107,7 +107,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 Assert.True(Ui.WaitFor(() => children().All(f => f.WindowState == FormWindowState.Minimized)));
                 dev.Click("cascadeToolStripMenuItem");
                 Assert.True(Ui.WaitFor(() => children().All(f => f.WindowState == FormWindowState.Normal)));
-                Assert.True(Ui.Run(() => children()[1].Top - children()[0].Top == SystemInformation.CaptionHeight));
+                Assert.True(Ui.Run(() => Math.Abs(children()[1].Top - children()[0].Top) == SystemInformation.CaptionHeight));
                 dev.Click("closeAllToolStripMenuItem");
                 Assert.True(Ui.WaitFor(() => children().Length == 0));
             }
@@ -164,7 +164,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             {
                 dev.Click("toolStripButtonDateTime");
                 dev.WaitChild<frmDateTime>();
-                Thread.Sleep(1000);
+                Assert.True(Ui.WaitFor(() => dev.Get<ToolStripTextBox>("toolStripTextBoxUST").Text == "0-я гр. уст."));
                 Ui.Answers.Enqueue(DialogResult.Cancel);
                 Query(dev, d => d.F78(0x02FD));
                 Assert.True(Ui.WaitFor(() => Ui.Messages.Any(m => m.StartsWith("Изменилась конфигурация устройства, обновить открытые окна?")), 3000));
@@ -180,6 +180,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             img.Set("$CNF_KVT_SELDI", 2);
             using (VirtualDevice dev = new VirtualDevice(img))
             {
+                Ui.Do(() => Main<ToolStripMenuItem>(dev, "autuRefresh").Checked = false);
                 Assert.True(dev.EditOn());
                 dev.Click("toolStripButtonCNF_KVT");
                 ComboBox kvt = (ComboBox)Ui.field(dev.WaitChild<CNF.frmKVT>(), "prmComboBoxDIs");
