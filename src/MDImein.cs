@@ -58,7 +58,8 @@ namespace MONITOR_PRIROVIA_DZ
         public MDImein()
         {
             InitializeComponent();
-            // Mono сам отменяет слияние с MainMenuStrip (при активации и закрытии окна) через тот же RevertMerge
+            // MainMenuStrip - только вне Mono: Mono сам отменяет слияние с ним (при активации и закрытии окна)
+            // своим RevertMerge, который меню окна устройства не принимает (см. revertMerge), а null присвоить не даёт
             if (Type.GetType("Mono.Runtime") == null) MainMenuStrip = menuStrip;
             sets.Control.ResetDataFrms();
             RefreshModeItems();
