@@ -95,8 +95,12 @@ namespace MONITOR_PRIROVIA_DZ
         private ftmDevice openDevice(string key, Line line, ds.dtDevicesRow row)
         {
             ftmDevice frm = new ftmDevice(row, line.Channel) { MdiParent = this };
+            // пункты меню возвращаются в окно до его уничтожения: Mono уничтожает окно до FormClosed
+            // и не сообщает MdiChildActivate следующему окну
+            frm.FormClosing += (s, e) => { if (!e.Cancel) revertMerge(); };
             frm.FormClosed += (s, e) =>
             {
+                if (ActiveMdiChild != frm) MDImein_MdiChildActivate(this, EventArgs.Empty);
                 bool last;
                 lock (line.Devices)
                 {
@@ -205,12 +209,17 @@ namespace MONITOR_PRIROVIA_DZ
         /// </summary>
         private void MDImein_MdiChildActivate(object sender, EventArgs e)
         {
+            revertMerge();
+            if (ActiveMdiChild != null) mergeMenus(ActiveMdiChild);
+        }
+
+        private void revertMerge()
+        {
             for (int i = 0; i < mergedItems.Count; i++)
                 mergedHomes[i].Insert(Math.Min(mergedIndexes[i], mergedHomes[i].Count), mergedItems[i]);
             mergedItems.Clear();
             mergedHomes.Clear();
             mergedIndexes.Clear();
-            if (ActiveMdiChild != null) mergeMenus(ActiveMdiChild);
         }
 
         private List<ToolStripItem> mergedItems = new List<ToolStripItem>();
