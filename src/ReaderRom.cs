@@ -33,6 +33,7 @@ namespace MONITOR_PRIROVIA_DZ
             protected string _maskLast;
             protected dsMemory.tblROMDataTable _tbl;
             private int _length = -1;
+            private System.Threading.Thread _readThread;
 
             #endregion
 
@@ -73,6 +74,7 @@ namespace MONITOR_PRIROVIA_DZ
                         Bytes = _firstItem.Length;
                    
                     #region чтение данных с окном загрузки
+                    _readThread = System.Threading.Thread.CurrentThread;
                     onRead();
                     frmLDInf = new frmLoadData(this, ParentControl.Text, false);
 
@@ -109,6 +111,11 @@ namespace MONITOR_PRIROVIA_DZ
                 if (ParentControl.InvokeRequired)
                 {
                     ParentControl.Invoke(f);
+                }
+                else if (System.Threading.Thread.CurrentThread != _readThread)
+                {
+                    // Mono runs a form's Load inside its handle creation, before the form knows its thread
+                    ParentControl.EndInvoke(ParentControl.BeginInvoke(f));
                 }
                 else // this thread
                 {

@@ -50,6 +50,17 @@ namespace MONITOR_PRIROVIA_DZ.Ex
             // Form keeps its MDI client in the private field ctlClient; writing the panel's
             // MdiClient there makes the hidden form's MdiChildren, ActiveMdiChild and LayoutMdi
             // work on the client inside this panel. Under Mono the field is mdi_container.
+            if (typeof(Form).GetField("ctlClient", BindingFlags.Instance | BindingFlags.NonPublic) == null)
+            {
+                // Mono's MdiClient takes its Parent for the MDI form and shows children only while that form
+                // is visible: there the form is a borderless child of the panel (not top level) holding the client.
+                Form form = MdiContainer;
+                form.TopLevel = false;
+                form.Dock = DockStyle.Fill;
+                form.Controls.Add(mdiClient);
+                this.Controls.Add(form);
+                form.Visible = true;
+            }
             (typeof(Form).GetField("ctlClient", BindingFlags.Instance | BindingFlags.NonPublic) ?? typeof(Form).GetField("mdi_container", BindingFlags.Instance | BindingFlags.NonPublic)).SetValue(MdiContainer, mdiClient);
             // Reading mdiClient.Handle inside the wrapper creates the client's window now if it
             // doesn't exist yet.

@@ -409,6 +409,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
 			// привязка ступеней выбранной в комбобоксе зоны
 			bindingSourceSt.DataSource =
 				MONITOR_PRIROVIA_DZ.Devices.curConfig.map.getItems(new string[] { "#" + _mask + (string)comboBoxZ.SelectedValue + "_STP" });
+			comboBoxSt.SelectedIndex = bindingSourceSt.Position; // Mono leaves the combo unselected when its list is replaced
 		}
 
 		#region IEditData
