@@ -68,7 +68,8 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 {
                     seen.Add(f);
                     Messages.Add((string)field(f, "msgbox_text"));
-                    f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : ((Button[])field(f, "buttons"))[0].DialogResult;
+                    // Mono's message box buttons carry no DialogResult (their Click sets it): click the first one
+                    if (Answers.Count > 0) f.DialogResult = Answers.Dequeue(); else ((Button[])field(f, "buttons"))[0].PerformClick();
                 }
                 else if (f.Modal && OnDialog != null && OnDialog(f)) seen.Add(f);
             }

@@ -139,7 +139,7 @@ namespace MONITOR_PRIROVIA_DZ.Ex
         //=================================================================================
         public void setValue(Byte[] bytes, int IntPart, int Fraction, int index = 0)
         {
-            Value = decimal.Round(Ex.match.dec2bin.to10(bytes, IntPart, Fraction, index), DecimalPlaces) / K;
+            Value = decimal.Round(Ex.match.dec2bin.to10(bytes, IntPart, Fraction, index) / K, DecimalPlaces);
         }
         public void setValue(Byte[] bytes, int index = 0)
         {

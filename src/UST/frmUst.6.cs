@@ -369,7 +369,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
                 if (groupBoxCapt.Visible) groupBoxCapt.Visible = false;
 
                 if (prmOnOffBoxBR1_ANOR.Checked)
-                    labelLO.Text = "1";
+                    labelLO.Text = "=1";
                 else
                     labelLO.Text = "&&";
             }
@@ -530,6 +530,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
                     fInitOK = false;
                     setDataSourceSt();
                     fInitOK = true;
+                    _stIndex = comboBoxSt.SelectedIndex;
                 }
                 _zIndex = comboBoxZ.SelectedIndex;
                 reLoad();

@@ -54,6 +54,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
             }
 
             bindingSourceGr.DataSource = ds;
+            comboBoxCopyToGr.SelectedIndex = bindingSourceGr.Position; // Mono leaves the combo unselected when its list is replaced
             setCopyToSt();
             fSetCopyTo = true;
         }
@@ -62,7 +63,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
         {
             if (!radioButtonAll.Checked)
             {
-                map.ItemMap[] romitems = curConfig.map.getItems("#UST_GRP" + comboBoxCopyToGr.SelectedValue + "_" + comboBoxZ.SelectedValue + "_STP");
+                map.ItemMap[] romitems = curConfig.map.getItems(new string[] { "#UST_GRP" + comboBoxCopyToGr.SelectedValue + "_" + comboBoxZ.SelectedValue + "_STP" });
                 bindingSourceStCopyTo.DataSource = null;
                 if ((string)comboBoxCopyToGr.SelectedValue == nGroup)
                 {
@@ -82,6 +83,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
                 }
                 else
                     bindingSourceStCopyTo.DataSource = romitems;
+                comboBoxCopyToSt.SelectedIndex = bindingSourceStCopyTo.Position; // Mono leaves the combo unselected when its list is replaced
             }
         }
 
