@@ -29,7 +29,9 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             Ui.OnDialog = f =>
             {
                 if (f.GetType().Name != "DialogForm") return false;
-                object fd = Ui.field(f, "owner");
+                object fd = Ui.field(f, "owner"), view = Ui.field(fd, "mwfFileView");
+                // the dialog may open in a folder that doesn't exist here (Desktop)
+                view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) }).Invoke(view, new object[] { null, Path.GetDirectoryName(file) });
                 ((ComboBox)Ui.field(fd, "fileNameComboBox")).Text = file;
                 ((Button)Ui.field(fd, "openSaveButton")).PerformClick();
                 return true;
