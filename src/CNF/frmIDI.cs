@@ -53,11 +53,13 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             dt = dsTemp.Tables["tblListMap"];
             foreach (map.ItemMap item in items)
                 dt.Rows.Add(item.ID, item.Text);
+            BindingContext = new BindingContext();
         }
         private void frmRKL_FIZRL_Load(object sender, EventArgs e)
         {
             EditsEnabled();
             _DIIndex = listBoxDI.SelectedIndex;
+            _GroupIndex = listBoxGroup.SelectedIndex;
             fNewGroupOK = true;
             newDI();
         }
@@ -443,6 +445,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             if (MessageBox.Show(this, "Выставить настройки  " + comboBoxCopyTo.Text + " аналогично " + groupBoxDI.Text + "?",
                 Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
+                if (isEdit) saveData();
                 this.Cursor = Cursors.WaitCursor;
                 string dest = (string)comboBoxCopyTo.SelectedValue;
                 dest = "$" + dest.Substring(1);
@@ -457,7 +460,9 @@ namespace MONITOR_PRIROVIA_DZ.CNF
                     carr[i].data = row.data;
                     carr[i].onUpdate = true;
                 }
+                OnStartSaveData();
                 writerRom.WriteData(carr, true, true, true);                
+                OnSaveData();
                 this.Cursor = Cursors.Default;
             }
         }

@@ -1,22 +1,15 @@
-// Placeholder: filled by the issue that owns this class.
-using System;
-using System.Windows.Forms;
+using MONITOR_PRIROVIA_DZ.Devices;
 
 namespace MONITOR_PRIROVIA_DZ.CNF
 {
-    public partial class frmOLD : Form, IEditData
+    /// <summary>
+    /// Светодиоды VD: те же назначения, что у выходов KL (frmRKL), для светодиодов «#CNF_OVD_VDxx»
+    /// </summary>
+    public class frmOLD : frmRKL
     {
-        public frmOLD(Devices.PRIROVIA_DZ dev, Devices.dsMemory ds, ParentInfo info)
+        public frmOLD(PRIROVIA_DZ dev, dsMemory ds, ParentInfo info)
+            : base(dev, ds, info, "CNF_OVD_VD", "Светодиоды VD")
         {
-            throw new NotImplementedException();
         }
-
-        public bool isEdit { get { throw new NotImplementedException(); } }
-        public event EventHandler EditData;
-        public event EventHandler StartSaveData;
-        public event EventHandler SaveData;
-        public event EventHandler CancelEditData;
-        public void refreshData() { throw new NotImplementedException(); }
-        public void saveData() { throw new NotImplementedException(); }
     }
 }

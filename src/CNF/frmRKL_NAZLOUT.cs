@@ -801,6 +801,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         private void frmRKL_FIZRL_Load(object sender, EventArgs e)
         {
             EditModeChange();
+            _slIndex = listBoxHead.SelectedIndex;
             fNewIndexOK = true;
             changedGroup();
         }//Загрузка формы
