@@ -2367,7 +2367,7 @@ namespace MONITOR_PRIROVIA_DZ
 
                 IO.ModBus_RTU.FunctionResult r = priroVia_DZ.F03(0xF100, 77);
 
-                if (readTelemetry.Processing && r!= null && r.Result == IO.ModBus_RTU.FunctionResults.OKQuery && r.Data.Length == 1 + 2 + 77 * 2 )
+                if (readTelemetry.Processing && r!= null && r.Result == IO.ModBus_RTU.FunctionResults.OKQuery && r.Data.Length == 1 + 2 + 77 * 2 + 2)
                 {
                     lock (keyLockTelemetry)
                     {
@@ -2467,6 +2467,7 @@ namespace MONITOR_PRIROVIA_DZ
             catch (Exception ex)
             {
                 MessageBox.Show(this, ex.Message, "Ошибка файла данных заводских настроек", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             
             writerRom.WriteData(table.Select(), false, true);
@@ -2988,7 +2989,7 @@ namespace MONITOR_PRIROVIA_DZ
             {
                 new Logs.frmLogErr(priroVia_DZ) { MdiParent = mdiPanel.GetMDIContainer, }.Show();
             }
-            else if (mdiPanel.ActiveMdiChild.GetType() != typeof(Logs.frmLogErr))
+            else if (mdiPanel.ActiveMdiChild?.GetType() != typeof(Logs.frmLogErr))
                 MDIControl.Activate(frmFind);
         }
 
@@ -2998,7 +2999,7 @@ namespace MONITOR_PRIROVIA_DZ
             if (frmFind == null)
                 new Logs.frmLogEvent(priroVia_DZ) { MdiParent = mdiPanel.GetMDIContainer }.Show();
             else
-                if (mdiPanel.ActiveMdiChild.GetType() != typeof(Logs.frmLogEvent))
+                if (mdiPanel.ActiveMdiChild?.GetType() != typeof(Logs.frmLogEvent))
                     MDIControl.Activate(frmFind);
         }
 
@@ -3008,7 +3009,7 @@ namespace MONITOR_PRIROVIA_DZ
             if (frmFind == null)
                 new Logs.frmLogOscillograms(priroVia_DZ) { MdiParent = mdiPanel.GetMDIContainer }.Show();
             else
-                if (mdiPanel.ActiveMdiChild.GetType() != typeof(Logs.frmLogOscillograms))
+                if (mdiPanel.ActiveMdiChild?.GetType() != typeof(Logs.frmLogOscillograms))
                     MDIControl.Activate(frmFind);
         }
 
