@@ -24,7 +24,16 @@ namespace MONITOR_PRIROVIA_DZ.Tests
 
         static T F<T>(object o, string name) { return Ui.Run(() => (T)Ui.field(o, name)); }
 
-        static void Press(object form, string button) { Ui.Post(() => F<Button>(form, button).PerformClick()); }
+        /// <summary>Clicks a button or menu item of a window</summary>
+        static void Press(object form, string name)
+        {
+            Ui.Post(() =>
+            {
+                object item = Ui.field(form, name);
+                if (item is Button) ((Button)item).PerformClick();
+                else ((ToolStripItem)item).PerformClick();
+            });
+        }
 
         /// <summary>A value typed by the user (the control's own Value setter is the program's and raises no change)</summary>
         static void Type(ValueUpDown box, decimal value) { Ui.Do(() => ((NumericUpDown)box).Value = value); }
@@ -32,6 +41,39 @@ namespace MONITOR_PRIROVIA_DZ.Tests
         static byte[] Text16(string s) { return Encoding.Default.GetBytes(s.PadRight(16)); }
 
         static byte[] Get(VirtualDevice dev, string firstId, int length) { return dev.Image.Get(firstId, length); }
+
+        /// <summary>No write dialog is open</summary>
+        static bool Written() { return !Application.OpenForms.OfType<frmWriteData>().Any(); }
+
+        /// <summary>Picks a text from the list of a grid's value cell, as the user does</summary>
+        static void Choose(DataGridView grid, int row, string text)
+        {
+            Ui.Do(() =>
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[1];
+                grid.BeginEdit(true);
+                ComboBox list = (ComboBox)grid.EditingControl;
+                list.SelectedIndex = list.FindStringExact(text);
+                grid.NotifyCurrentCellDirty(true);
+                grid.EndEdit();
+            });
+        }
+
+        /// <summary>Edit mode from the menu of an output's window (modal: the device window's menu is out of reach)</summary>
+        static bool EditOn(VirtualDevice dev, Form sub)
+        {
+            Ui.OnDialog = f =>
+            {
+                if (!(f is frmPSW)) return false;
+                ((frmPSW)f).maskedTextBox.Text = "1234";
+                f.DialogResult = DialogResult.OK;
+                return true;
+            };
+            Ui.Post(() => F<ToolStripItem>(sub, "editToolStripMenuItem").PerformClick());
+            bool on = Ui.WaitFor(() => ((ParentInfo)Ui.field(dev.Window, "info")).onEdits, 5000);
+            Ui.OnDialog = null;
+            return on;
+        }
 
         /// <summary>The modal window of type T over the device window</summary>
         static T Modal<T>() where T : Form
@@ -86,25 +128,26 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 dev.Click("toolStripButtonCNF_IDI");
                 frmIDI frm = dev.WaitChild<frmIDI>();
                 ValueUpDown tdemp = F<ValueUpDown>(frm, "valueUpDownTDEMP");
-                Assert.True(Ui.WaitFor(() => tdemp.Value == 10));
-                DataGridView grid = F<DataGridView>(frm, "dataGridView1");
-                Assert.Equal(new byte[] { 2 }, Ui.Run(() => grid.Rows[0].Cells[1].Value));
-                Assert.False(Ui.Run(() => tdemp.Enabled || F<Button>(frm, "buttonCopyTo").Enabled));
+                DataGridView grid = F<DataGridView>(frm, "dataGridView1");     // "Блокировка ОЗ"
+                Assert.True(Ui.WaitFor(() => tdemp.Value == 10 && grid.Rows.Count == 8));
+                Assert.Equal(new object[] { "Блокировка ОЗ-1", "Вкл инверсно" }, Ui.Run(() => new[] { grid.Rows[0].Cells[0].FormattedValue, grid.Rows[0].Cells[1].FormattedValue }));
+                Assert.True(Ui.Run(() => grid.Columns[1].ReadOnly));
 
                 Assert.True(dev.EditOn());
-                Type(tdemp, 20);
+                Choose(grid, 1, "Вкл прямо");                                     // ОЗ-2
                 ListBox groups = F<ListBox>(frm, "listBoxGroup");
                 Ui.Answers.Enqueue(DialogResult.Cancel);  // "write the changes?" at the first switch of group
                 Ui.Do(() => groups.SelectedIndex = 1);
                 Assert.Equal(0, Ui.Run(() => groups.SelectedIndex));
+                Assert.Single(Ui.Messages);                                        // asked once, nothing written
                 Assert.True(frm.isEdit);
 
                 Ui.Do(() => F<ComboBox>(frm, "comboBoxCopyTo").SelectedValue = "#CNF_IDI_DI02");
                 Press(frm, "buttonCopyTo");
-                Assert.True(Ui.WaitFor(() => dev.Image.Get("$CNF_IDI_DI02_TDEMP", 1)[0] == 20));
-                Assert.Equal(20, dev.Image.Get("$CNF_IDI_DI01_TDEMP", 1)[0]);
-                Assert.Equal(2, dev.Image.Get("$CNF_IDI_DI02_BLOZ1", 1)[0]);
-                Assert.True(Ui.WaitFor(() => !frm.isEdit));
+                Assert.True(Ui.WaitFor(() => dev.Image.Get("$CNF_IDI_DI02_BLOZ1", 2).SequenceEqual(new byte[] { 2, 1 })));
+                Assert.Equal(1, dev.Image.Get("$CNF_IDI_DI01_BLOZ2", 1)[0]);
+                Assert.Equal(10, dev.Image.Get("$CNF_IDI_DI02_TDEMP", 1)[0]);
+                Assert.True(Ui.WaitFor(() => !frm.isEdit && Written()));
             }
         }
 
@@ -125,10 +168,10 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 Assert.Equal("KL02", F<Label>(sub, "label2").Text);
                 Assert.False(Ui.Run(() => di.Enabled));
 
-                Assert.True(dev.EditOn());
+                Assert.True(EditOn(dev, sub));
                 Ui.Do(() => di.SelectedValue = (byte)5);
                 Assert.True(frm.isEdit);
-                Press(sub, "buttonSave");
+                Press(sub, "saveToolStripMenuItem");
                 Assert.True(Ui.WaitFor(() => dev.Image.Get("$CNF_RKL_KL02_USLSBR_SBRDI", 1)[0] == 5));
                 Assert.True(Ui.WaitFor(() => !frm.isEdit));
 
@@ -154,14 +197,16 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 frmRKL_FIZRL sub = Modal<frmRKL_FIZRL>();
                 DataGridView grid = F<DataGridView>(sub, "dataGridView2");   // "Работа ОЗ"
                 Assert.True(Ui.WaitFor(() => grid.Rows.Count == 8));
-                Assert.Equal(new byte[] { 2 }, Ui.Run(() => grid.Rows[1].Cells[1].Value));
+                Assert.Equal("Вкл инверсно", Ui.Run(() => grid.Rows[1].Cells[1].FormattedValue));
                 Assert.False(Ui.Run(() => F<Button>(sub, "buttonOffAll").Enabled));
 
-                Assert.True(dev.EditOn());
+                Assert.True(EditOn(dev, sub));
                 Ui.Answers.Enqueue(DialogResult.OK);      // "switch off all assignments"
                 Press(sub, "buttonOffAll");
                 Assert.True(Ui.WaitFor(() => dev.Image.Get("$CNF_OVD_VD03_FIZRL_RABOZ2", 1)[0] == 0));
+                Assert.True(Ui.WaitFor(Written));
                 Ui.Do(() => sub.Close());
+                Assert.True(Ui.WaitFor(() => sub.IsDisposed));
             }
         }
 
@@ -191,6 +236,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 Press(frm, "buttonSave");
                 Assert.True(Ui.WaitFor(() => dev.Image.Get("$CNF_CVV_TVKL", 2).SequenceEqual(new byte[] { 0x02, 0x40 })));
                 Assert.Equal(0x03, dev.Image.Get("$CNF_CVV_BR", 1)[0]);
+                Assert.True(Ui.WaitFor(() => !frm.isEdit));
 
                 dev.Click("toolStripButtonCNF_OSC");
                 frmOSC osc = dev.WaitChild<frmOSC>();

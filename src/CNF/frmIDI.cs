@@ -53,7 +53,9 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             dt = dsTemp.Tables["tblListMap"];
             foreach (map.ItemMap item in items)
                 dt.Rows.Add(item.ID, item.Text);
+            // Mono: списки, связанные в InitializeComponent, заполняются только при смене BindingContext
             BindingContext = new BindingContext();
+            Ex.ComboColumnText.Attach(dataGridView1, dataGridView2);
         }
         private void frmRKL_FIZRL_Load(object sender, EventArgs e)
         {

@@ -70,6 +70,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             tblROMBindingSource2.DataSource = dsMemory;
             tblROMBindingSource3.DataSource = dsMemory;
             tblROMBindingSource4.DataSource = dsMemory;
+            Ex.ComboColumnText.Attach(dataGridView1, dataGridView2, dataGridView3, dataGridView4);
         }
 
         private string filter(string mask)
