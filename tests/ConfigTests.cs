@@ -15,11 +15,18 @@ namespace MONITOR_PRIROVIA_DZ.Tests
     // The configuration windows (tab "Конфигурация"): each reads its block, shows it, writes an edit made in edit mode
     // (F66, then apply) and re-reads; the assignment report. Then the rules they rest on.
     [Collection("UI")]
-    public class ConfigTests
+    public class ConfigTests : IDisposable
     {
+        readonly decimal closeWriteDialog = Properties.Settings.Default.CloseWriteDialog;
+
         public ConfigTests()
         {
             Properties.Settings.Default.CloseWriteDialog = 0;   // the write dialog closes as soon as the write ends
+        }
+
+        public void Dispose()
+        {
+            Properties.Settings.Default.CloseWriteDialog = closeWriteDialog;
         }
 
         static T F<T>(object o, string name) { return Ui.Run(() => (T)Ui.field(o, name)); }
