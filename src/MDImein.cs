@@ -57,6 +57,10 @@ namespace MONITOR_PRIROVIA_DZ
 
         public MDImein()
         {
+            // Текстовые параметры устройства - по байту на символ в кодировке ANSI (Encoding.Default, 1251 в русской
+            // Windows); в Mono Encoding.Default следует локали (UTF-8 или ASCII): задаём 1251
+            System.Reflection.FieldInfo encoding = typeof(System.Text.Encoding).GetField("defaultEncoding", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            if (Type.GetType("Mono.Runtime") != null && encoding != null) encoding.SetValue(null, System.Text.Encoding.GetEncoding(1251));
             InitializeComponent();
             sets.Control.ResetDataFrms();
             RefreshModeItems();

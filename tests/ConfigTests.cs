@@ -45,7 +45,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
         /// <summary>A value typed by the user (the control's own Value setter is the program's and raises no change)</summary>
         static void Type(ValueUpDown box, decimal value) { Ui.Do(() => ((NumericUpDown)box).Value = value); }
 
-        static byte[] Text16(string s) { return Encoding.Default.GetBytes(s.PadRight(16)); }
+        static byte[] Text16(string s) { return Encoding.GetEncoding(1251).GetBytes(s.PadRight(16)); }
 
         static byte[] Get(VirtualDevice dev, string firstId, int length) { return dev.Image.Get(firstId, length); }
 
@@ -96,7 +96,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             DeviceImage img = DeviceImage.WithInfo();
             img.Set("$CNF_CST_KTT", 0x01, 0x2C);          // 300
             img.Set("$CNF_CST_K", 0x01, 0x80);            // 1,5
-            img.Set("$INFO_STATION_S1", Text16("PS-7"));
+            img.Set("$INFO_STATION_S1", Text16("ПС-7"));
             using (VirtualDevice dev = new VirtualDevice(img))
             {
                 dev.Click("toolStripButtonCNF_CST");
@@ -105,16 +105,16 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 PrmTextBox station = F<PrmTextBox>(frm, "prmTextBoxINFO_STATION_S");
                 Assert.True(Ui.WaitFor(() => ktt.Value == 300));
                 Assert.Equal(1.5m, F<ValueUpDown>(frm, "valueUpDownK").Value);
-                Assert.Equal("PS-7", Ui.Run(() => station.Text));
+                Assert.Equal("ПС-7", Ui.Run(() => station.Text));
                 Assert.False(Ui.Run(() => ktt.Enabled || station.Enabled));
 
                 Assert.True(dev.EditOn());
                 Assert.True(Ui.Run(() => ktt.Enabled && station.Enabled));
                 Type(ktt, 400);
-                Ui.Do(() => station.Text = "PS-8");
+                Ui.Do(() => station.Text = "ПС-8");
                 Press(frm, "buttonSave");
                 Assert.True(Ui.WaitFor(() => Get(dev, "$CNF_CST_KTT", 2).SequenceEqual(new byte[] { 0x01, 0x90 })));
-                Assert.Equal(Text16("PS-8"), Get(dev, "$INFO_STATION_S1", 16));
+                Assert.Equal(Text16("ПС-8"), Get(dev, "$INFO_STATION_S1", 16));
                 Assert.True(Ui.WaitFor(() => !frm.isEdit));
 
                 Type(ktt, 500);
