@@ -10,19 +10,28 @@ namespace MONITOR_PRIROVIA_DZ
     /// </summary>
     public partial class formDI : Form, IRequeryForm
     {
-        private IDiscreteSignals _signals;
+        protected IDiscreteSignals _signals;
         private sets.AppliFormSettings _sts;
         private bool _fRefresh = true;  // перерисовать состояния
         private bool _fSets = true;     // перерисовать подписи
 
         public formDI(int number, IDiscreteSignals signals, sets.IFormSettingsData settings)
+            : this(number, signals, settings, "Входы DI", "Вход", "DI")
+        {
+        }
+
+        /// <summary>
+        /// title - заголовок окна без номера модуля, column - заголовок столбца номеров, prefix - имя сигнала без номера
+        /// </summary>
+        protected formDI(int number, IDiscreteSignals signals, sets.IFormSettingsData settings, string title, string column, string prefix)
         {
             InitializeComponent();
+            ColumnNumber.HeaderText = column;
             _signals = signals;
             _sts = new sets.AppliFormSettings(this, settings);
-            Text = "Входы DI" + number.ToString();
+            Text = title + number.ToString();
             for (int n = _signals.NumberSignalFirst; n <= _signals.NumberSignalLast; n++)
-                dataGridView.Rows.Add("DI" + n.ToString("00"), "", "");
+                dataGridView.Rows.Add(prefix + n.ToString("00"), "", "");
             _signals.DiscreteSignalsChanges += new DiscreteSignalsChangesDelegate(signals_DiscreteSignalsChanges);
         }
 
@@ -31,7 +40,7 @@ namespace MONITOR_PRIROVIA_DZ
             _fRefresh = true;
         }
 
-        public bool Requery(bool update, bool updateAll)
+        public virtual bool Requery(bool update, bool updateAll)
         {
             if (updateAll) _fSets = true;
             if (update) _fRefresh = true;

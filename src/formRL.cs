@@ -1,95 +1,28 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
 using MONITOR_PRIROVIA_DZ.Devices;
 
 namespace MONITOR_PRIROVIA_DZ
 {
     /// <summary>
-    /// Состояние выходов одного модуля KL
+    /// Состояние выходов одного модуля KL; в отличие от входов подписи выходов читаются из устройства
     /// </summary>
-    public partial class formRL : Form, IRequeryForm
+    public class formRL : formDI
     {
-        private IDiscreteSignals _signals;
-        private sets.AppliFormSettings _sts;
-        private bool _fRefresh = true;  // перерисовать состояния
-        private bool _fSets = false;    // перерисовать подписи
         private bool _fReadSets = true; // прочитать подписи из устройства
 
         public formRL(int number, IDiscreteSignals signals, sets.IFormSettingsData settings)
+            : base(number, signals, settings, "Выходы KL", "Выход", "KL")
         {
-            InitializeComponent();
-            _signals = signals;
-            _sts = new sets.AppliFormSettings(this, settings);
-            Text = "Выходы KL" + number.ToString();
-            for (int n = _signals.NumberSignalFirst; n <= _signals.NumberSignalLast; n++)
-                dataGridView.Rows.Add("KL" + n.ToString("00"), "", "");
-            _signals.DiscreteSignalsChanges += new DiscreteSignalsChangesDelegate(signals_DiscreteSignalsChanges);
         }
 
-        private void signals_DiscreteSignalsChanges(object sender, DiscreteSignalsChangesEventArgs e)
+        public override bool Requery(bool update, bool updateAll)
         {
-            _fRefresh = true;
-        }
-
-        public bool Requery(bool update, bool updateAll)
-        {
-            bool res = false;
             if (updateAll) _fReadSets = true;
-            if (_fReadSets)
-            {
-                _fReadSets = false;
-                for (int n = _signals.NumberSignalFirst; n <= _signals.NumberSignalLast; n++)
-                    _signals.UpdateSets(n);
-                _fSets = true;
-                res = true;
-            }
-            if (update) _fRefresh = true;
-            return res;
-        }
-
-        public bool isRequery()
-        {
+            if (!_fReadSets) return base.Requery(update, false);
+            _fReadSets = false;
+            for (int n = _signals.NumberSignalFirst; n <= _signals.NumberSignalLast; n++)
+                _signals.UpdateSets(n);
+            base.Requery(update, true);
             return true;
-        }
-
-        private void timer_Tick(object sender, EventArgs e)
-        {
-            if (_fSets)
-            {
-                _fSets = false;
-                for (int i = 0; i < _signals.Count; i++)
-                {
-                    string txt = "";
-                    foreach (ISignalSet set in _signals[_signals.NumberSignalFirst + i].sets)
-                        txt += (txt == "" ? "" : "; ") + set.text;
-                    dataGridView.Rows[i].Cells[2].Value = txt;
-                }
-            }
-            if (_fRefresh)
-            {
-                _fRefresh = false;
-                for (int i = 0; i < _signals.Count; i++)
-                {
-                    bool on = _signals[_signals.NumberSignalFirst + i].value;
-                    DataGridViewCell cell = dataGridView.Rows[i].Cells[1];
-                    cell.Value = on ? "Вкл" : "Откл";
-                    cell.Style.BackColor = on ? Color.LightGreen : SystemColors.Window;
-                    cell.Style.SelectionBackColor = cell.Style.BackColor;
-                }
-            }
-        }
-
-        private void formRL_Load(object sender, EventArgs e)
-        {
-            timer_Tick(sender, e);
-            timer.Start();
-        }
-
-        private void formRL_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            timer.Stop();
-            _signals.DiscreteSignalsChanges -= new DiscreteSignalsChangesDelegate(signals_DiscreteSignalsChanges);
         }
     }
 }

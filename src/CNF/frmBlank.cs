@@ -22,7 +22,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         /// Shown in a combo box when the device byte matches none of its items.
         /// </summary>
         private const string strErr = "ERR";
-        private string MASK_DATA { get { return "$CNF_"; } }
+        protected virtual string MASK_DATA { get { return "$CNF_"; } }
         /// <summary>
         /// Asked on closing with unsaved edits: Yes writes them, No discards them, Cancel keeps the
         /// window open.
@@ -451,13 +451,13 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         #endregion
 
         #region prmComboBox, valueUpDown, prmTextBox, prmCheckBox: EventHandlers
-        private void valueUpDown_ValueChanged(object sender, EventArgs e)
+        protected void valueUpDown_ValueChanged(object sender, EventArgs e)
         {
             Ex.ValueUpDown valueUpDown = (Ex.ValueUpDown)sender;
             // getBin must return as many bytes as the stored value holds, or UpdateDataRow throws.
             UpdateDataRow(valueUpDown.PrmName, valueUpDown.getBin());
         }
-        private void prmComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        protected void prmComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             Ex.PrmComboBox PrmComboBox = (Ex.PrmComboBox)sender;
             // With no selection nothing is written; otherwise the selected value becomes the
@@ -471,7 +471,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             // character.
             UpdateDataRow(pTextBox.PrmName, pTextBox.PrmLength, pTextBox.Text);
         }
-        private void prmCheckBox_CheckedChanged(object sender, EventArgs e)
+        protected void prmCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             Ex.PrmCheckBox prmCheckBox = (Ex.PrmCheckBox)sender;
             // Only the bit given by BitNumber changes; the other bits of the byte keep their
@@ -490,8 +490,8 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         private System.Windows.Forms.ImageList imageList;
         private WriterRom writerRom;
         private ReaderRom readerRom;
-        private System.Windows.Forms.Button buttonSave;
-        private System.Windows.Forms.Button buttonRefresh;
+        protected System.Windows.Forms.Button buttonSave;
+        protected System.Windows.Forms.Button buttonRefresh;
 
         protected override void Dispose(bool disposing)
         {
