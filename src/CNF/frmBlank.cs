@@ -42,7 +42,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         /// Gate for every UpdateDataRow overload. It is false while setData fills controls from the
         /// table, and it stays false when a read does not finish, so control events change no rows.
         /// </summary>
-        private bool fUserEdit = false;
+        protected bool fUserEdit = false;
                 
         public frmBlank(PRIROVIA_DZ dev, dsMemory ds, ParentInfo info)
         {
@@ -200,7 +200,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         /// state and raises SaveData. AcceptChanges runs first, so rows are chosen by the onUpdate
         /// column and not by their DataRowState.
         /// </summary>
-        public void saveData()
+        public virtual void saveData()
         {
             OnStartSaveData();
 
@@ -268,7 +268,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         /// when there is no such key, and callers read data from the result directly, so the
         /// parameter must be in the table.
         /// </summary>
-        private dsMemory.tblROMRow GetRowData(string prm)
+        protected dsMemory.tblROMRow GetRowData(string prm)
         {
             return (dsMemory.tblROMRow) dsMemory.Tables["tblROM"].Rows.Find(MASK_DATA + prm);
         }
@@ -283,7 +283,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         /// NAME1, NAME2 and NAME3 decoded with the system ANSI code page, then trims the space
         /// padding that UpdateDataRow adds.
         /// </summary>
-        private string GetStrData(string prm, int length)
+        protected string GetStrData(string prm, int length)
         {
             string sdata="";
             for(int i=0; i<length; i++)
@@ -333,7 +333,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         /// 4 and "AB", the rows get "A", "B", " ", " ". Every row must hold one byte, or
         /// NotImplementedException is thrown after the earlier rows have already changed.
         /// </summary>
-        private void UpdateDataRow(string prm, int length, string str)
+        protected void UpdateDataRow(string prm, int length, string str)
         {
             if (fUserEdit) {
                 dsMemory.tblROMRow row;
@@ -370,7 +370,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
                 else if (ctrl.Controls.Count > 0) EditsEnabled(ctrl.Controls);
             }
         }
-        private void EditsEnabled()
+        protected virtual void EditsEnabled()
         {
             EditsEnabled(Controls);
         }
@@ -390,7 +390,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         /// EditsEnabled does. A control with an empty PrmName is skipped, and a ValueUpDown also
         /// needs a positive IntPart or Fraction.
         /// </summary>
-        private void setData(Control.ControlCollection controls)
+        protected virtual void setData(Control.ControlCollection controls)
         {
             foreach(Control ctrl in controls){
                 if( ctrl.GetType() == typeof(Ex.ValueUpDown)) {
@@ -488,8 +488,8 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         /// </summary>
         private System.Windows.Forms.Timer timer;
         private System.Windows.Forms.ImageList imageList;
-        private WriterRom writerRom;
-        private ReaderRom readerRom;
+        internal WriterRom writerRom;
+        internal ReaderRom readerRom;
         protected System.Windows.Forms.Button buttonSave;
         protected System.Windows.Forms.Button buttonRefresh;
 
