@@ -1908,6 +1908,8 @@ namespace MONITOR_PRIROVIA_DZ
             editToolStripComboBox.Items.Add(EDIT_ON);
             editToolStripComboBox.Items.Add(EDIT_OFF);
             editToolStripComboBox.SelectedIndex = 1;
+            // Mono: поле ToolStripTextBox сужается до ширины пустого текста и больше не растёт
+            toolStripTextBoxTime.TextBox.MinimumSize = toolStripTextBoxUST.TextBox.MinimumSize = new Size(140, 0);
 
             string txt;
             Font f;
@@ -2507,6 +2509,7 @@ namespace MONITOR_PRIROVIA_DZ
             {
 
                 frmI = new frmImport(priroVia_DZ, dsMemory, info) { MdiParent = mdiPanel.GetMDIContainer };
+                onIEditDataEvents(frmI);
                 frmI.Show();
             }
             else

@@ -100,9 +100,10 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 INFO.frmReadBytes frm = dev.Open<INFO.frmReadBytes>("toolStripButtonReadRom");
                 Ui.Do(() =>
                 {
-                    Field<NumericUpDown>(frm, "numericUpDownPage").Value = 3;
-                    Field<NumericUpDown>(frm, "numericUpDownAddress").Value = 0x1234;
-                    Field<NumericUpDown>(frm, "numericUpDownLength").Value = 3;
+                    // typed, as a user does (not yet committed to Value)
+                    Field<NumericUpDown>(frm, "numericUpDownPage").Text = "3";
+                    Field<NumericUpDown>(frm, "numericUpDownAddress").Text = "1234";
+                    Field<NumericUpDown>(frm, "numericUpDownLength").Text = "3";
                 });
                 Press(frm, "buttonRead");
                 Assert.True(Ui.WaitFor(() => Field<TextBox>(frm, "textBoxInf").Text == "AB CD EF "));

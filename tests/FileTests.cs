@@ -331,10 +331,12 @@ namespace MONITOR_PRIROVIA_DZ.Tests
 
                     Assert.True(dev.EditOn());
                     Assert.True(Field<Button>(frm, "buttonSave").Enabled);
-                    Ui.Answers.Enqueue(DialogResult.No);        // "Изменилась конфигурация устройства, обновить открытые окна?"
+                    int shown = Ui.Messages.Count;
                     Ui.Post(() => Field<Button>(frm, "buttonSave").PerformClick());
                     WaitWritten(dev, (byte)(expected.Bytes[Applied] - 1));
                     Assert.Equal(expected.Bytes, dev.Image.Bytes);
+                    // its write is the device window's own: no "Изменилась конфигурация устройства…" prompt
+                    Assert.False(Ui.WaitFor(() => Ui.Messages.Skip(shown).Any(m => m.StartsWith("Изменилась конфигурация")), 2000));
                 }
             }
             finally { File.Delete(file); }

@@ -120,6 +120,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 frmOscilloscopeStart start = dev.WaitChild<frmOscilloscopeStart>();
                 Button button = Ui.Run(() => (Button)Ui.field(start, "buttonStart"));
                 Assert.False(Ui.Run(() => button.Enabled));
+                Assert.True(Ui.Run(() => dev.Get<ToolStripMenuItem>("editToolStripMenuItem").Available));  // the edit switch shows while it is active
                 Assert.True(dev.EditOn());
                 Assert.True(Ui.Run(() => button.Enabled));
                 Press(start, "buttonStart");

@@ -254,8 +254,11 @@ namespace MONITOR_PRIROVIA_DZ.Ex
                     int delta = CaptionSize / 2;
                     foreach (Form form in MdiChildren)
                     {
+                        // Mono restores a minimized child to its icon's size; its own size stays in Size until then
+                        Size size = form.WindowState == FormWindowState.Minimized && Type.GetType("Mono.Runtime") != null ? form.Size : Size.Empty;
                         if (form.WindowState != FormWindowState.Normal)
                             form.WindowState = FormWindowState.Normal;
+                        if (!size.IsEmpty) form.Size = size;
                         form.Location = ptNew;
 
                         ptNew = new Point(ptNew.X + delta, ptNew.Y + CaptionSize);

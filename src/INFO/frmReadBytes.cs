@@ -178,6 +178,14 @@ namespace MONITOR_PRIROVIA_DZ.INFO
         {
             if (!fRead)
             {
+                // набранный текст принимается в Value (Mono теряет первое изменение текста после пересчёта поля)
+                foreach (NumericUpDown n in new NumericUpDown[] { numericUpDownPage, numericUpDownAddress, numericUpDownLength })
+                {
+                    string text = n.Text;
+                    n.Text = "";
+                    n.Text = text;
+                }
+
                 frmMsg = new frmReadBytesMsg();
 
                 fRead = true;

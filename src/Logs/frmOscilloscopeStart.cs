@@ -8,7 +8,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
     /// <summary>
     /// Ручной пуск осциллографа (в режиме редактирования): команда F78 CMD_START
     /// </summary>
-    public partial class frmOscilloscopeStart : Form, IRequeryForm
+    public partial class frmOscilloscopeStart : Form, IRequeryForm, IEditData
     {
         /// <summary>
         /// Код команды F78 "пуск осциллографа"
@@ -82,6 +82,29 @@ namespace MONITOR_PRIROVIA_DZ.Logs
         public bool isRequery()
         {
             return _fStart;
+        }
+        #endregion
+
+        #region IEditData: окно ничего не редактирует, но с ним включается режим редактирования для пуска
+        public bool isEdit
+        {
+            get { return false; }
+        }
+
+        public event EventHandler EditData;
+
+        public event EventHandler StartSaveData;
+
+        public event EventHandler SaveData;
+
+        public event EventHandler CancelEditData;
+
+        public void refreshData()
+        {
+        }
+
+        public void saveData()
+        {
         }
         #endregion
     }

@@ -93,6 +93,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                     if (e.Node.Parent != null)
                         CheckAllParentNodes(e.Node.Parent);
                     CheckAction = true;
+                    RefreshImageNodes(_treeView.Nodes);
                     OnAfterCheck(e.Node, _action != TreeViewAction.Unknown ? _action : e.Action);
                     _action = TreeViewAction.Unknown;
                 }
