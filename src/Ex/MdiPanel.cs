@@ -254,11 +254,10 @@ namespace MONITOR_PRIROVIA_DZ.Ex
                     int delta = CaptionSize / 2;
                     foreach (Form form in MdiChildren)
                     {
-                        // Mono restores a minimized child to its icon's size; its own size stays in Size until then
-                        Size size = form.WindowState == FormWindowState.Minimized && Type.GetType("Mono.Runtime") != null ? form.Size : Size.Empty;
-                        if (form.WindowState != FormWindowState.Normal)
+                        if (form.WindowState == FormWindowState.Minimized)
+                            MDIControl.Restore(form);
+                        else if (form.WindowState != FormWindowState.Normal)
                             form.WindowState = FormWindowState.Normal;
-                        if (!size.IsEmpty) form.Size = size;
                         form.Location = ptNew;
 
                         ptNew = new Point(ptNew.X + delta, ptNew.Y + CaptionSize);
@@ -554,11 +553,22 @@ namespace MONITOR_PRIROVIA_DZ.Ex
                 if (frm.GetType() == Type_FindForm)
                 {
                     if (frm.WindowState == FormWindowState.Minimized)
-                        frm.WindowState = FormWindowState.Normal;
+                        Restore(frm);
                     frm.Activate();
                     return true;
                 }
             return false;
+        }
+
+        /// <summary>
+        /// Returns a minimized child to Normal at its own place and size: Mono restores it to its
+        /// icon's, while its own stay in Bounds until then.
+        /// </summary>
+        public static void Restore(Form frm)
+        {
+            Rectangle bounds = frm.Bounds;
+            frm.WindowState = FormWindowState.Normal;
+            if (Type.GetType("Mono.Runtime") != null) frm.Bounds = bounds;
         }
 
         /// <summary>
@@ -573,7 +583,7 @@ namespace MONITOR_PRIROVIA_DZ.Ex
                     try
                     {
                         if (frm.WindowState == FormWindowState.Minimized)
-                            frm.WindowState = FormWindowState.Normal;
+                            Restore(frm);
                         frm.Activate();
                         return true;
                     }
