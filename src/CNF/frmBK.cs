@@ -304,6 +304,8 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             {
                 components.Dispose();
             }
+            if (disposing && (this._info != null))
+                this._info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(this.info_PropertyChanged);
             base.Dispose(disposing);
         }
 
