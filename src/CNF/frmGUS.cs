@@ -42,6 +42,10 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             {
                 components.Dispose();
             }
+            if (disposing && (_info != null))
+            {
+                _info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged);
+            }
             base.Dispose(disposing);
         }
 
