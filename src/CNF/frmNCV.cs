@@ -438,7 +438,9 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             if (!readerRom.ReadData((Devices.dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], MASK_DATA, -1))
             { // читаем заданные по маске настроечные параметры, если их нет, то возвращаем false
                 MessageBox.Show(this, "В карте памяти отсутствуют параметры " + MASK_DATA + "... Дальнейшая работа невозможна.", this.Text);
-                throw new NotImplementedException();
+                fClose = true;
+                timer.Start();
+                return;
             }
 
             if (!readerRom.IsReadOK) // проверяем признак успешного завершения выполнения комманд чтения
