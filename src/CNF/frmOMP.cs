@@ -71,6 +71,10 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             {
                 components.Dispose();
             }
+            if (disposing && (_info != null))
+            {
+                _info.PropertyChanged -= new PropertyChangedEventHandler(info_PropertyChanged);
+            }
             base.Dispose(disposing);
         }
 
