@@ -1048,13 +1048,14 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                         base.init(QueryResults.NoAnswer);
                         break;
                     case FunctionResults.OKQuery:
-                        if (res.Data != null)
-                            if (res.Data.Length == 27)
-                            {
-                                foreach (discreteSignals_base signal in signals)
-                                    signal.newData(res.Data);
-                            }
-                        base.init(QueryResults.OK);
+                        if (res.Data != null && res.Data.Length == 27)
+                        {
+                            foreach (discreteSignals_base signal in signals)
+                                signal.newData(res.Data);
+                            base.init(QueryResults.OK);
+                        }
+                        else
+                            base.init("Из канала связи поступили данные, которые невозможно интерпретировать");
                         break;
                 }
             }
@@ -1278,7 +1279,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                     else 
                         init("Из канала связи поступили данные, которые невозможно интерпретировать");
                 }
-                init(res);
+                if (res.Result != FunctionResults.OKQuery || res.Data.Length == 17) init(res);
                 #endregion
 
                 if (fUpdateUstUpdate) OnUstUpdate();
