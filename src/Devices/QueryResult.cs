@@ -88,6 +88,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                     init(QueryResults.OK);
                     break;
             }
+            Time = res.Time;
         }
 
         protected virtual void init(QueryResults result, DateTime time, string message)
