@@ -122,7 +122,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
             {
                 if (obj == null) return false;
 
-                if (obj.GetType() != typeof(analogValue)) return false;
+                if (obj.GetType() != this.GetType()) return false;
 
                 if (((analogValue)obj).name != name) return false;
 
