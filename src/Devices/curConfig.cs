@@ -44,6 +44,8 @@ namespace MONITOR_PRIROVIA_DZ.Devices
 		{
 			if (_map != null) _map.Dispose();
 			_map = null;
+			if (_map1 != null) _map1.Dispose();
+			_map1 = null;
 			if (ResetConfig != null) ResetConfig(null, new EventArgs());
 		}
 	}
