@@ -37,7 +37,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
         
         //строки форм характеристики срабатывания ОЗ
         public const string STR_OZCH_circular = "круговая";
-        public const string STR_OZCH_elliptical = "круговая"; 
+        public const string STR_OZCH_elliptical = "эллиптическая"; 
         public const string STR_OZCH_polygonal = "полигональная"; 
            
         #endregion          
@@ -120,7 +120,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
             switch (number)
             {
                 case 0x01: return "круговая";
-                case 0x02: return "круговая";
+                case 0x02: return STR_OZCH_elliptical;
                 case 0x03: return STR_OZCH_polygonal;
                 default: return STR_ERR;
             }
@@ -154,6 +154,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
             this.tblMap.Columns.Add("Step", typeof(string));
             this.tblMap.Columns.Add("Format", typeof(string));
             this.tblMap.Columns.Add("Rem", typeof(string));
+            this.tblMap.PrimaryKey = new System.Data.DataColumn[] { this.tblMap.Columns["ID"] };
             this.tblMap.AcceptChanges();
         }
 
@@ -291,17 +292,18 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                     foreach (object rowLoop in this.tblMap.Rows)
                     {
                         Row = (System.Data.DataRow)rowLoop;
+                        bool matched = false;
                         foreach (string mask in masks)
                         {
 
                             if (((string)Row["ID"]).Length >= mask.Length)
                             {
                                 if (((string)Row["ID"]).Substring(0, mask.Length) == mask)
-                                    AddRow(ref Rows, Row);
-                                else if (Rows.Length > 0) return Rows;
+                                    matched = true;
                             }
-                            else if (Rows.Length > 0) return Rows;
                         }
+                        if (matched) AddRow(ref Rows, Row);
+                        else if (Rows.Length > 0) return Rows;
                     }
                 }
                 return Rows;
@@ -675,6 +677,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
             {
                 if ((Lower <= valeu) && (valeu <= Upper))
                 {
+                    if (Step == 0) return true;
                     decimal a = (valeu - Lower) / Step;
                     return a == decimal.Ceiling(a);
                 }
