@@ -163,14 +163,14 @@ namespace MONITOR_PRIROVIA_DZ.Ex
         public string Text0
         {
             get { return _ites[0].txt; }
-            set { _ites[0].txt = value; }
+            set { _ites[0].txt = value; if (base.Items.Count > 0) RefreshItem(0); }
         }
         /// <summary>Текст установленного бита</summary>
         [Category("Data"), DefaultValue(TEXT_1)]
         public string Text1
         {
             get { return _ites[1].txt; }
-            set { _ites[1].txt = value; }
+            set { _ites[1].txt = value; if (base.Items.Count > 1) RefreshItem(1); }
         }
         /// <summary>Для скрытия параметров родителя</summary>
         [Browsable(false)]
