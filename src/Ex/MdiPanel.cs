@@ -27,8 +27,8 @@ namespace MONITOR_PRIROVIA_DZ.Ex
         MdiClient mdiClient = new MdiClient();
         handleMdiClient mdiClienNative;
         /// <summary>
-        /// Stays null until a child activation finds a host form; after that it is kept, so the
-        /// host form is hooked only once.
+        /// Stays null until a child activation finds a host form; after that it is kept until the
+        /// host form's window is destroyed, and the next activation hooks the form again.
         /// </summary>
         handleHForm handleParentForm = null;
         const int WM_MDIACTIVATE = 0x0222;
@@ -146,10 +146,10 @@ namespace MONITOR_PRIROVIA_DZ.Ex
 
         void MdiContainer_MdiChildActivate(object sender, EventArgs e)
         {
-            // Hooks the host form only on the first activation that finds one: ParentForm when it
-            // was set, otherwise the nearest Form above the panel. If neither exists, the lookup
-            // runs again on the next activation.
-            if (handleParentForm == null)
+            // Hooks the host form on the first activation that finds one, and again after its
+            // window was recreated: ParentForm when it was set, otherwise the nearest Form above
+            // the panel. If neither exists, the lookup runs again on the next activation.
+            if (handleParentForm == null || handleParentForm.Handle == IntPtr.Zero)
                 if (ParentForm != null)
                 {
                     handleParentForm = new handleHForm(ParentForm);
@@ -288,9 +288,15 @@ namespace MONITOR_PRIROVIA_DZ.Ex
                     // WndProc directly, so the message is handled synchronously without going
                     // through the message queue; ReleaseHandle then detaches it.
                     handleForm _handleForm = new handleForm(MdiContainer.ActiveMdiChild);
-                    Message _m = Message.Create(MdiContainer.ActiveMdiChild.Handle, msg, wParam, lParam);
-                    _handleForm.SendMessage(ref _m);
-                    _handleForm.ReleaseHandle();
+                    try
+                    {
+                        Message _m = Message.Create(MdiContainer.ActiveMdiChild.Handle, msg, wParam, lParam);
+                        _handleForm.SendMessage(ref _m);
+                    }
+                    finally
+                    {
+                        _handleForm.ReleaseHandle();
+                    }
                 }
         }
 
@@ -308,6 +314,12 @@ namespace MONITOR_PRIROVIA_DZ.Ex
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && handleParentForm != null)
+            {
+                handleParentForm.NewMessage -= new EventHandler<NewMessageEventArgs>(ParentForm_NewMessage);
+                handleParentForm.ReleaseHandle();
+                handleParentForm = null;
+            }
             base.Dispose(disposing);
             MdiContainer.Dispose();
             mdiClient.Dispose();
@@ -428,10 +440,23 @@ namespace MONITOR_PRIROVIA_DZ.Ex
 
         class handleForm : NativeWindow
         {
+            Form _frm;
+
             public handleForm(Form frm)
             {
                 this.AssignHandle(frm.Handle);
                 frm.HandleDestroyed += new System.EventHandler(this.OnHandleDestroyed);
+                _frm = frm;
+            }
+
+            protected override void OnHandleChange()
+            {
+                base.OnHandleChange();
+                if (this.Handle == IntPtr.Zero && _frm != null)
+                {
+                    _frm.HandleDestroyed -= new System.EventHandler(this.OnHandleDestroyed);
+                    _frm = null;
+                }
             }
 
             private void OnHandleDestroyed(object sender, System.EventArgs e)
