@@ -145,15 +145,15 @@ namespace MONITOR_PRIROVIA_DZ.Ex
         [System.ComponentModel.Category("Appearance"), System.ComponentModel.DefaultValue(TEXT_0)]
         public string TextOff
         {
-            // Edits the item's text in place; the list is not re-bound here.
+            // Edits the item's text in place and refreshes that item; the list is not re-bound here.
             get { return itesList[0].txt; }
-            set { itesList[0].txt = value; }
+            set { itesList[0].txt = value; if (base.Items.Count > 0) RefreshItem(0); }
         }
         [System.ComponentModel.Category("Appearance"), System.ComponentModel.DefaultValue(TEXT_1)]
         public string TextOn
         {
             get { return itesList[1].txt; }
-            set { itesList[1].txt = value; }
+            set { itesList[1].txt = value; if (base.Items.Count > 1) RefreshItem(1); }
         }
         #endregion
 
