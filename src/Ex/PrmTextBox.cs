@@ -21,7 +21,7 @@ namespace MONITOR_PRIROVIA_DZ.Ex
       }
       set
       {
-        if (value.Length > PrmLength)
+        if (value != null && value.Length > PrmLength)
           base.Text = value.Substring(0, PrmLength);
         else
           base.Text = value;
