@@ -275,6 +275,7 @@ namespace MONITOR_PRIROVIA_DZ.Ex
             }
             foreach (System.Windows.Forms.DataGridViewRow row in dataGridView.Rows)
             {
+                if (row.IsNewRow) continue;
                 for (int i=0; i<fildsListString.Length; i++)
                 {
                     fildsRow[i] = row.Cells[fildsListString[i]].Value;
