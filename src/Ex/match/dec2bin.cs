@@ -71,13 +71,15 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
         public static byte[] toBin(decimal value, int IntPart, int Fraction) {
             byte[] Tr = new byte[IntPart + Fraction];
             decimal intpart = Decimal.Truncate(value);
+            if (Fraction > 0 && (value - intpart) * (uint)Math.Pow(0x100, Fraction) > (uint)Math.Pow(0x100, Fraction) - 0.9M)
+                intpart += 1;
             byte[] v = BitConverter.GetBytes((uint)(intpart));
             int i = 0;
             for (; i < IntPart; i++) {
                 Tr[i] = v[IntPart - i - 1];
             }
             if (Fraction > 0) {
-                decimal odpart = value - intpart;
+                decimal odpart = value - Decimal.Truncate(value);
                 odpart *= (uint)Math.Pow(0x100, Fraction);
                 if(odpart - Decimal.Truncate(odpart) > 0.1M)
                     v = BitConverter.GetBytes((uint)(odpart + 1));
