@@ -267,8 +267,8 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
             /// <returns>RESULT</returns>
             public override int GetHashCode()
             {
-                // Combines the hash codes of the stored radius and angle with XOR.
-                return this.dl.GetHashCode() ^ this.a.GetHashCode();
+                // Combines the hash codes of the radius and the normalised angle with XOR.
+                return this.dl.GetHashCode() ^ polar.angleTo360(this.a).GetHashCode();
             }
 
             /// <summary>
