@@ -277,6 +277,14 @@ namespace MONITOR_PRIROVIA_DZ.Tests
         }
 
         [Fact]
+        public void WriteAnswerThatIsNoEchoOfTheRequestIsRefused()
+        {
+            SlaveModBusRTU line = new SlaveModBusRTU() { Address = 1 };
+            line.F += (s, e) => { e.Responce = (byte[])e.Query.Clone(); e.Responce[5] ^= 1; };   // the sixth byte differs
+            Assert.Equal(FunctionResults.ErrBytes, new PRIROVIA_DZ() { ResponseTime = 45, Address = 1, Channel = line }.F06(0xF140, 1).Result);
+        }
+
+        [Fact]
         public void BroadcastIsDoneWithoutAnswer()
         {
             Assert.Null(((SlaveModBusRTU)slave.Channel).Answer(Frame(0, 0x47, 0xF1, 0x40, 0, 1, 2, 0x1A, 0x0C, 0, 0)));

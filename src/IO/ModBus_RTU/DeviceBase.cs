@@ -634,7 +634,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
                 {
                     state = StatesQr.endErrBytes;
                 }
-                else if (nByte < arg.Length - 2)
+                else if (nByte <= arg.Length - 2)
                 {
                     if (cyrByte != arg[nByte - 1]) state = StatesQr.endErrBytes;
                     bytesCount = nByte;
