@@ -121,6 +121,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
 
             System.Array.Copy(Bytes, 0, Array, 3, Bytes.Length);
             var res = Query(69, Array, 254, ResponseTime, new Handler45F());
+            if (LogFunction) D45 = res;
             return res;
         }
 
