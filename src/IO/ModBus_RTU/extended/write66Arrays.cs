@@ -150,6 +150,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
                 if (!isWrite)
                 {
                     _WriteBytes = 0;
+                    _idxWrite = 0;
                     ResultSync = FunctionResults.NoQuery;
                     isWrite = true;
                 }
