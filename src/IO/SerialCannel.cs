@@ -106,7 +106,7 @@ namespace MONITOR_PRIROVIA_DZ.IO
             switch (StopBits)
             {
                 case StopBits.One: return DataBits + 2.5;
-                case StopBits.OnePointFive: return DataBits + 2.5;
+                case StopBits.OnePointFive: return DataBits + 3.0;
                 case StopBits.Two: return DataBits + 3.5;
                 default:return DataBits + 1.5;
             }
@@ -251,9 +251,10 @@ namespace MONITOR_PRIROVIA_DZ.IO
                 catch (Exception ex)
                 {
                     _read = false; //обработка события новый байт прерывается
-                    if (_query != null)
+                    IQuery q = _query;
+                    if (q != null)
                     {
-                        _query.OnErrChannel(new ErrChannel(focErrChannel.DataReceived, ex.Message, ex)); //высылаю событие ошибки
+                        q.OnErrChannel(new ErrChannel(focErrChannel.DataReceived, ex.Message, ex)); //высылаю событие ошибки
                         lock (_loc)
                         {
                             _query = null;
