@@ -1202,7 +1202,9 @@ namespace MONITOR_PRIROVIA_DZ.Logs
             fKTx = false;
             isRead = true;
 
-            if (new frmLoadLog(this, Text).ShowDialog(this) == DialogResult.Cancel && isRead)
+            DialogResult loadResult;
+            using (frmLoadLog frmLoad = new frmLoadLog(this, Text)) loadResult = frmLoad.ShowDialog(this);
+            if (loadResult == DialogResult.Cancel && isRead)
             {
                 isRead = false;
                 dsLogs.Clear();
