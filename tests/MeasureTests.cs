@@ -209,6 +209,13 @@ namespace MONITOR_PRIROVIA_DZ.Tests
         }
 
         [Fact]
+        public void LineVoltageOfEqualPhaseVoltagesKeepsItsDirection()
+        {
+            float u = 14771 / 256f / 57.7f;     // U B-N and U C-N of 57,7 V at 240° and 120°, on the chart's scale
+            Assert.Equal(270f, (new Ex.match.polar.point(u, 240) - new Ex.match.polar.point(u, 120)).a, 0);
+        }
+
+        [Fact]
         public void ChartGivesThePointsOfAStageAndForgetsItWhenSwitchedOff()
         {
             DeviceImage img = DeviceImage.WithInfo();

@@ -229,7 +229,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                 if (_font!= value)
                 {
                     _font = value;
-                    OnPropertyChanged("TxtFont");
+                    OnPropertyChanged("Font");
                 }
             } 
         }
@@ -462,7 +462,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                     {
                         _sizeVectorArrows = value;
                         _arrowVector = GetArrowVector(_sizeVectorArrows);
-                        OnPropertyChanged("ArrowVector");
+                        OnPropertyChanged("SizeVectorArrows");
                     }
                 }
             } 
@@ -578,8 +578,8 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             SmoothingMode oldSmoothingMode = g.SmoothingMode;
             if (AntiAlias) g.SmoothingMode = SmoothingMode.AntiAlias;
 
-            g.DrawRectangle(new Pen(GridColor, GridWidth), xH, yH, w, h);
-            g.DrawEllipse(new Pen(GridColor, GridBooldWidth), xH, yH, w, h);
+            using (Pen gridPen = new Pen(GridColor, GridWidth)) g.DrawRectangle(gridPen, xH, yH, w, h);
+            using (Pen boldPen = new Pen(GridColor, GridBooldWidth)) g.DrawEllipse(boldPen, xH, yH, w, h);
             
             Pen pen = new Pen(GridColor, GridWidth);
             pen.DashPattern = DashPattern;
@@ -604,6 +604,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             g.DrawLine(pen, P00, new PointF(P00.X + lBase, P00.Y));
             g.DrawLine(pen, P00, new PointF(P00.X, P00.Y - lBase));
             g.DrawLine(pen, P00, new PointF(P00.X, P00.Y + lBase));
+            pen.Dispose();
             Brush brush = new SolidBrush(ForeColor);
 
 
@@ -611,27 +612,28 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             g.DrawString("+90°", Font, brush, P00.X - g.MeasureString("+90°", Font).Width, P00.Y - lBase + 2);
             g.DrawString("180°", Font, brush, P00.X - lBase, P00.Y + GridWidth * 2);
             g.DrawString("-90°", Font, brush, P00.X - g.MeasureString("-90°", Font).Width, P00.Y + lBase - g.MeasureString("-90°", Font).Height);
+            brush.Dispose();
 
             // Надписи для шкал
             SizeF size;
             if (Text1 != "")
             {
                 size = g.MeasureString(Text1, Font);                        
-                g.DrawString(Text1, Font, new SolidBrush(TextColor1), xH + w - size.Width - 2, yH + 2);                
+                using (Brush textBrush = new SolidBrush(TextColor1)) g.DrawString(Text1, Font, textBrush, xH + w - size.Width - 2, yH + 2);
             }
             if (Text2 != "")
             {                
-                g.DrawString(Text2, Font, new SolidBrush(TextColor2), xH + 2, yH + 2);
+                using (Brush textBrush = new SolidBrush(TextColor2)) g.DrawString(Text2, Font, textBrush, xH + 2, yH + 2);
             }
             if (Text3 != "")
             {
                 size = g.MeasureString(Text3, Font);
-                g.DrawString(Text3, Font, new SolidBrush(TextColor3), xH + w - size.Width - 2, yH + h - size.Height - 2);
+                using (Brush textBrush = new SolidBrush(TextColor3)) g.DrawString(Text3, Font, textBrush, xH + w - size.Width - 2, yH + h - size.Height - 2);
             }
             if (Text4 != "")
             {
                 size = g.MeasureString(Text4, Font);
-                g.DrawString(Text4, Font, new SolidBrush(TextColor4), xH + 2, yH + h - size.Height - 2);                
+                using (Brush textBrush = new SolidBrush(TextColor4)) g.DrawString(Text4, Font, textBrush, xH + 2, yH + h - size.Height - 2);
             }            
             g.SmoothingMode = oldSmoothingMode;
             return true;
@@ -655,13 +657,13 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             if (!IsInitBasis) return false;
             if (from00)
             {
-                g.DrawLine(new Pen(v.color, v.width < 0 ? VectorWidth : v.width) { CustomEndCap = _arrowVector },
-                    P00, aVector(v, SizeVectorArrows.Width));
+                using (Pen vPen = new Pen(v.color, v.width < 0 ? VectorWidth : v.width) { CustomEndCap = _arrowVector })
+                    g.DrawLine(vPen, P00, aVector(v, SizeVectorArrows.Width));
             }
             else
             {
-                g.DrawLine(new Pen(v.color, v.width < 0 ? VectorWidth : v.width) { CustomEndCap = _arrowVector },
-                aPoint(v.ph), aPoint(v.pe, SizeVectorArrows.Width));
+                using (Pen vPen = new Pen(v.color, v.width < 0 ? VectorWidth : v.width) { CustomEndCap = _arrowVector })
+                    g.DrawLine(vPen, aPoint(v.ph), aPoint(v.pe, SizeVectorArrows.Width));
             }
             // Выводим надписи к векторам
             string text = v.txt.Trim();
@@ -704,7 +706,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                 else
                 {
                     pointPolar p1 = (v.pe - v.ph) / 2;
-                    a = p1.a;
+                    a = p1.a.angleTo360();
                     if (a > 0 && a <= 90)
                     {
                         a -= 0.5f;
@@ -736,7 +738,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                     }
                 }
 
-                g.DrawString(text, Font, new SolidBrush(v.color), pF);
+                using (Brush vBrush = new SolidBrush(v.color)) g.DrawString(text, Font, vBrush, pF);
             }
             return true;
         }
@@ -937,7 +939,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             }
             public override int GetHashCode()
             {
-                int hash = base.GetHashCode() ^ _vectors.GetHashCode();
+                int hash = 0;
                 for (int i = 0; i < _vectors.Length; i++) hash ^= _vectors[i].GetHashCode();
                 return hash;
             }
@@ -959,6 +961,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             g.DrawLine(pen,
                 aPoint(polygon.points[polygon.points.Length - 1]),
                 aPoint(polygon.points[0]));
+            pen.Dispose();
             return true;
         }
         /// <summary>

@@ -149,7 +149,7 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
             public point(PointF p)
             {
                 this = new point();
-                double l1 = Math.Sqrt((double)(p.X * p.X + p.Y * p.Y));
+                double l1 = Math.Sqrt((double)p.X * p.X + (double)p.Y * p.Y);
                 
                 double aa;
                 // Vectors shorter than 1e-7 collapse to radius 0 and angle 0, which also avoids
