@@ -86,6 +86,10 @@ namespace MONITOR_PRIROVIA_DZ.Memo.Indicators
 		/// </summary>
 		protected virtual void newImages()
 		{
+			if (_images != null)
+				foreach (Image img in _images)
+					if (img != null)
+						img.Dispose();
 			if (Image == null)
 			{
 				_images = null;
@@ -139,6 +143,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo.Indicators
 				}
 				catch
 				{
+					BackgroundImage = null;
 				}
 		}
 		/// <summary>
@@ -163,7 +168,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo.Indicators
 		/// <summary>
 		/// Количество цветов индикатора
 		/// </summary>
-		[DefaultValue(1)]
+		[DefaultValue(0)]
 		public virtual int ColorsCount
 		{
 			get
@@ -176,6 +181,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo.Indicators
 				newImages();
 				if (state > value)
 					state = 0;
+				setCurImade();
 			}
 		}
 		/// <summary>
