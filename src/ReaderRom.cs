@@ -86,6 +86,7 @@ namespace MONITOR_PRIROVIA_DZ
                                             ParentControl.Text);
                             OnBreakReadData();
                         }
+                    frmLDInf.Dispose();
                     #endregion
 
                     return true;
