@@ -393,7 +393,9 @@ namespace MONITOR_PRIROVIA_DZ.TempTools
         {
             // Looks up the first root node whose Name is Node1; in the designer tree that is the
             // one titled Node1 (I = 1).
-            MessageBox.Show(treeView1.Nodes["Node1"].Text);
+            TreeNode node = treeView1.Nodes["Node1"];
+            if (node != null)
+                MessageBox.Show(node.Text);
         }
     }
 }
