@@ -6,7 +6,7 @@
  * word to colour the first forcing-signal field and to connect or disconnect the four groups of
  * signal selectors VS1–VS16. BR1 resets a stage's threshold fields according to its mode word,
  * toggles a status label and writes a summary text into the AllOperated and Oscill arrays of
- * PPZ_VSjx, which live outside this form. checkInput parses the active control's tooltip text
+ * PPZ_VSjx, which live outside this form. checkInput parses the active control's text
  * within a range, and InitializeComponentPart3 lays out and wires the controls these methods
  * touch.
  */
@@ -64,8 +64,8 @@ namespace MONITOR_PRIROVIA_DZ.UST
             // Button2 (No) is the default, so pressing Enter declines the change.
             if ((MessageBox.Show("Вы действительно хотите изменить логику защит?", "Внимание", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes))
             {
-                // The status label takes the box's TextOff text and turns red.
-                labelLO.Text = ((OnOffBox)sender).TextOff;
+                // The status label takes the box's selected text and turns red.
+                labelLO.Text = ((OnOffBox)sender).Text;
 
                 labelLO.ForeColor = Color.Red;
 
@@ -289,7 +289,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
             UInt16 Numbers = 0;
             UInt16 Numbers_Not = 0;
             // The mode box value is unboxed as UInt16 and widened to int for the switch below. The
-            // whole 16-bit word is compared there, not just its upper byte.
+            // word is compared there with bits 0–5 masked off.
             int argument = (int)((UInt16)argumentsBox.Value);
             // Second selector value; its switch only recognises 0 and 0x0100.
             int argument_ind = (int)((UInt16)argumentsBoxIND.Value);
@@ -398,9 +398,9 @@ namespace MONITOR_PRIROVIA_DZ.UST
             // by the default branch below, which hides label.
             writeSoftIndicator((UInt16)num1.Value, argument_2);
 
-            // Matches the whole word, so only 0, 0x0100, 0x0200 and 0x0300 select a mode. A word
-            // with any other bit set, such as 0x0101 or one with bit 15, falls into default.
-            switch (argument)
+            // Bits 0–5 are masked off, so only 0, 0x0100, 0x0200 and 0x0300 select a mode. A word
+            // with any other bit set, such as one with bit 15, falls into default.
+            switch (argument & ~0x003F)
             {
                 // Mode 0 keeps only num1 and num2: num3–num6 are zeroed and checks 3–6 cleared.
                 // Each higher mode keeps one more field, so mode 0x0300 clears only num6 and
@@ -988,7 +988,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
         #endregion
 
         /// <summary>
-        /// Reads the tooltip text of the focused control as a double and returns it as T when it
+        /// Reads the text of the focused control as a double and returns it as T when it
         /// lies within min_..max_. A parse failure, any other exception or an out-of-range number
         /// returns min_ converted to T instead. The constraint is only IFormattable, so a T outside
         /// the listed numeric types keeps default(T) after a successful parse.
@@ -1000,9 +1000,9 @@ namespace MONITOR_PRIROVIA_DZ.UST
             out_val = default(T);
             try
             {
-                // Double.Parse uses the current culture, so the decimal separator in the tooltip
-                // must match it. An empty or non-numeric tooltip throws and is caught below.
-                val = Double.Parse(toolTip.GetToolTip(this.ActiveControl));
+                // Double.Parse uses the current culture, so the decimal separator in the text
+                // must match it. An empty or non-numeric text throws and is caught below.
+                val = Double.Parse(this.ActiveControl.Text);
 
                 // Both bounds are inclusive: with min_ 0 and max_ 10, both 0 and 10 pass and 10.01
                 // fails.
