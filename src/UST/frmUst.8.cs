@@ -35,8 +35,8 @@ namespace MONITOR_PRIROVIA_DZ.UST
                     float diagonal = (cX + cy - dFx - dFy) / 2f;
                     Graphics g = e.Graphics;
                     g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-                    g.DrawRectangle(new Pen(gridColor, gridSolid), dFx, dFy, ddChart, chartR);
-                    g.DrawEllipse(new Pen(gridColor, gridSolid * 2), dFx, dFy, ddChart, chartR);
+                    using (Pen pnRect = new Pen(gridColor, gridSolid)) g.DrawRectangle(pnRect, dFx, dFy, ddChart, chartR);
+                    using (Pen pnEllipse = new Pen(gridColor, gridSolid * 2)) g.DrawEllipse(pnEllipse, dFx, dFy, ddChart, chartR);
                     Pen pn = new Pen(gridColor, gridSolid);
                     pn.DashPattern = new float[] { 4.0F, 4.0F };
                     g.DrawLine(pn, cX - diagonal, cy, cX + diagonal, cy);
@@ -52,6 +52,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
                     g.DrawLine(pn, cX - dIY, cy - dIX, cX + dIY, cy + dIX);
                     g.DrawLine(pn, cX - dIX, cy + dIY, cX + dIX, cy - dIY);
                     g.DrawLine(pn, cX + dIY, cy - dIX, cX - dIY, cy + dIX);
+                    pn.Dispose();
 
                     Brush brText = Brushes.Black;
                     g.DrawString("0°", txtFont, brText, cX + diagonal - g.MeasureString("0°", txtFont).Width, cy);
@@ -82,19 +83,19 @@ namespace MONITOR_PRIROVIA_DZ.UST
                                             dFm = (float)valueUpDownOZ_FMCH.Value;
                                             sFm = "Фм.ч.=" + dFm.ToString("0");
                                             if (checkBoxZOn.Checked)
-                                                g.DrawPie(new Pen(onColor, gridSolid * 2), cX - radius2, cy - radius2, radius2 * 2, radius2 * 2, 360 - dFm - ((float)valueUpDownOZ_FSHZ.Value / 2), (float)valueUpDownOZ_FSHZ.Value);
+                                                using (Pen pnOn = new Pen(onColor, gridSolid * 2)) g.DrawPie(pnOn, cX - radius2, cy - radius2, radius2 * 2, radius2 * 2, 360 - dFm - ((float)valueUpDownOZ_FSHZ.Value / 2), (float)valueUpDownOZ_FSHZ.Value);
                                             radius2 *= 0.95f;
                                             if (checkBoxZOff.Checked)
-                                                g.DrawPie(new Pen(offColor, gridSolid * 2), cX - radius2, cy - radius2, radius2 * 2, radius2 * 2, 360 - dFm - (((float)valueUpDownOZ_FSHZ.Value + dGyst * 2) / 2), (float)valueUpDownOZ_FSHZ.Value + dGyst * 2);
+                                                using (Pen pnOff = new Pen(offColor, gridSolid * 2)) g.DrawPie(pnOff, cX - radius2, cy - radius2, radius2 * 2, radius2 * 2, 360 - dFm - (((float)valueUpDownOZ_FSHZ.Value + dGyst * 2) / 2), (float)valueUpDownOZ_FSHZ.Value + dGyst * 2);
                                         }
                                     }
                                     else
                                     {
                                         if (checkBoxZOn.Checked)
-                                            g.DrawEllipse(new Pen(onColor, gridSolid * 2), cX - radius2, cy - radius2, radius2 * 2, radius2 * 2);
+                                            using (Pen pnOn = new Pen(onColor, gridSolid * 2)) g.DrawEllipse(pnOn, cX - radius2, cy - radius2, radius2 * 2, radius2 * 2);
                                         radius2 *= 0.95f;
                                         if (checkBoxZOff.Checked)
-                                            g.DrawEllipse(new Pen(offColor, gridSolid * 2), cX - radius2, cy - radius2, radius2 * 2, radius2 * 2);
+                                            using (Pen pnOff = new Pen(offColor, gridSolid * 2)) g.DrawEllipse(pnOff, cX - radius2, cy - radius2, radius2 * 2, radius2 * 2);
                                     }
                                 }
                                 break;
@@ -295,6 +296,8 @@ namespace MONITOR_PRIROVIA_DZ.UST
                                                 g.DrawLine(pnR, ptR[ptR.Length - 1], ptR[0]);
                                             if (checkBoxZOff.Checked)
                                                 g.DrawLine(pnG, ptG[ptG.Length - 1], ptG[0]);
+                                            pnR.Dispose();
+                                            pnG.Dispose();
                                         }
                                     }
                                 }
@@ -304,21 +307,21 @@ namespace MONITOR_PRIROVIA_DZ.UST
                     if (sd2 != "")
                     {
                         SizeF sf = g.MeasureString(sd2, txtFont);
-                        g.DrawString(sd2, txtFont, new SolidBrush(offColor), dFx + ddChart - sf.Width - 2, dFy + chartR - sf.Height - 2);
+                        using (SolidBrush brOff = new SolidBrush(offColor)) g.DrawString(sd2, txtFont, brOff, dFx + ddChart - sf.Width - 2, dFy + chartR - sf.Height - 2);
                     }
                     if (sd1 != "")
                     {
                         SizeF sf = g.MeasureString(sd1, txtFont);
-                        g.DrawString(sd1, txtFont, new SolidBrush(onColor), dFx + 2, dFy + chartR - sf.Height - 2);
+                        using (SolidBrush brOn = new SolidBrush(onColor)) g.DrawString(sd1, txtFont, brOn, dFx + 2, dFy + chartR - sf.Height - 2);
                     }
                     if (sFm != "")
                     {
                         float xr = (float)(cX + (diagonal - 2) * Math.Cos(dFm * Math.PI / 180));
                         float yr = (float)(cy - (diagonal - 2) * Math.Sin(dFm * Math.PI / 180));
-                        g.DrawLine(new Pen(fmchColor, 2) { CustomEndCap = capArrow }, cX, cy, xr, yr);
+                        using (Pen pnArrow = new Pen(fmchColor, 2) { CustomEndCap = capArrow }) g.DrawLine(pnArrow, cX, cy, xr, yr);
 
                         SizeF sf = g.MeasureString(sFm, txtFont);
-                        g.DrawString(sFm, txtFont, new SolidBrush(fmchColor), dFx + ddChart - sf.Width - 2, dFy + 2);
+                        using (SolidBrush brFm = new SolidBrush(fmchColor)) g.DrawString(sFm, txtFont, brFm, dFx + ddChart - sf.Width - 2, dFy + 2);
                     }
                     g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.Default;
                     #endregion
