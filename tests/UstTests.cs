@@ -114,6 +114,7 @@ namespace MONITOR_PRIROVIA_DZ.Tests
         {
             DeviceImage img = DeviceImage.WithInfo();
             img.Set("$UST_GRP1_APV_STP2_TR1K", 1500 >> 8, 1500 & 0xFF);
+            img.Set("$UST_GRP1_APV_STP1_TR1K", 22000 >> 8, 22000 & 0xFF);     // above the window's 1..20 s
             using (VirtualDevice dev = new VirtualDevice(img))
             {
                 Assert.True(dev.EditOn());
@@ -147,6 +148,8 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 Assert.Equal(2, now.Register(0xF144) & 0xFF); // "apply" after each write
                 Stage(f, "APV", 2);
                 Assert.Equal(1.6m, Ui.Run(() => C<ValueUpDown>(f, "valueUpDownAPV_TR1K").Value));
+                Stage(f, "APV", 1);
+                Assert.True(Ui.Run(() => C<ValueUpDown>(f, "valueUpDownAPV_TR1K").IsErrValue));
             }
         }
 

@@ -417,7 +417,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
             0});
             this.valueUpDownAPV_TR1K.Location = new System.Drawing.Point(110, 141);
             this.valueUpDownAPV_TR1K.Maximum = new decimal(new int[] {
-            25,
+            20,
             0,
             0,
             0});
