@@ -80,7 +80,7 @@ namespace MONITOR_PRIROVIA_DZ.Virtual.VDevices {
                   if ((e.Query[2] <= 0xF) &&
                   (e.Query[5] <= 0x80) &&
                   ((0x100 * e.Query[3] + e.Query[4] + e.Query[5]) <= 0x10000) &&
-                  ((0x10000 * e.Query[2] + 0x100 * e.Query[3] + e.Query[4]) < memoryLength)) {
+                  ((0x10000 * e.Query[2] + 0x100 * e.Query[3] + e.Query[4] + e.Query[5]) <= memoryLength)) {
                   
                       memory.Seek(0x10000 * e.Query[2] + 0x100 * e.Query[3] + e.Query[4], SeekOrigin.Begin);
                       memory.Write(e.Query, 6, e.Query[5]);
