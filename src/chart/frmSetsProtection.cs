@@ -184,14 +184,17 @@ namespace MONITOR_PRIROVIA_DZ.chart
             rect.Height -= 2;
             rect.Width += dataGridViewVisible.GetCellDisplayRectangle(cellIndex + 1, -1, true).Width;
 
-            StringFormat format = new StringFormat();
-            format.Alignment = StringAlignment.Center;
-            format.LineAlignment = StringAlignment.Center;
+            using (StringFormat format = new StringFormat())
+            using (SolidBrush brush = new SolidBrush(dataGridViewVisible.ColumnHeadersDefaultCellStyle.ForeColor))
+            {
+                format.Alignment = StringAlignment.Center;
+                format.LineAlignment = StringAlignment.Center;
 
-            g.DrawString(dataGridViewVisible.Columns[cellIndex].HeaderText,
-                dataGridViewVisible.ColumnHeadersDefaultCellStyle.Font,
-                new SolidBrush(dataGridViewVisible.ColumnHeadersDefaultCellStyle.ForeColor),
-                rect, format);
+                g.DrawString(dataGridViewVisible.Columns[cellIndex].HeaderText,
+                    dataGridViewVisible.ColumnHeadersDefaultCellStyle.Font,
+                    brush,
+                    rect, format);
+            }
             return;
         }
 
