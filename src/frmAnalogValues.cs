@@ -103,14 +103,14 @@ namespace MONITOR_PRIROVIA_DZ
                 {
                     if (e.Value.ToString() == "")
                         e.CellStyle.BackColor = SystemColors.ControlDark;
-                    else
+                    else if (e.RowIndex >= 0)
                         e.CellStyle.BackColor = ColorCell((int)dataGridViewAnalogValues.Rows[e.RowIndex].Cells["ColumnGroup"].Value);
                 }
         }
 
         private void dataGridViewVisible_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (e.ColumnIndex > 0)
+            if (e.ColumnIndex > 0 && e.RowIndex >= 0)
                 e.CellStyle.BackColor = ColorCell((int)dataGridViewVisible.Rows[e.RowIndex].Cells["ColumnGroupV"].Value);
         }
 
