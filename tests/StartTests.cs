@@ -108,8 +108,12 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 dev.Click("cascadeToolStripMenuItem");
                 Assert.True(Ui.WaitFor(() => children().All(f => f.WindowState == FormWindowState.Normal)));
                 Assert.True(Ui.Run(() => Math.Abs(children()[1].Top - children()[0].Top) == SystemInformation.CaptionHeight));
+                dev.Click("collapseAllToolStripMenuItem");
                 dev.Click("closeAllToolStripMenuItem");
                 Assert.True(Ui.WaitFor(() => children().Length == 0));
+                dev.Click("toolStripButtonAnalogValues");                  // closed minimized, it opens in its normal state
+                frmAnalogValues av = dev.WaitChild<frmAnalogValues>();
+                Assert.Equal(FormWindowState.Normal, Ui.Run(() => av.WindowState));
             }
         }
 

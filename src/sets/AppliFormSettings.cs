@@ -33,6 +33,7 @@ namespace MONITOR_PRIROVIA_DZ.sets
         {
             if (Size.Empty != Data.size) ((Form)sender).Size = Data.size;
             if (System.Drawing.Point.Empty != Data.location) ((Form)sender).Location = Data.location;
+            if (Data.windowState != FormWindowState.Minimized) ((Form)sender).WindowState = Data.windowState;
         }
     }
 }
