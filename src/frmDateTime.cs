@@ -17,6 +17,7 @@ namespace MONITOR_PRIROVIA_DZ
 
             _info = info;
             _info.PropertyChanged +=new PropertyChangedEventHandler(info_PropertyChanged);
+            this.FormClosed += delegate { _info.PropertyChanged -= new PropertyChangedEventHandler(info_PropertyChanged); };
             _dev = dev;
             sts = new AppliFormSettings(this, new dataDateTime());
 

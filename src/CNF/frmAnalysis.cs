@@ -45,6 +45,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             _dev = dev;
             _info = info;
             _info.PropertyChanged += new PropertyChangedEventHandler(info_PropertyChanged);
+            this.FormClosed += delegate { _info.PropertyChanged -= new PropertyChangedEventHandler(info_PropertyChanged); };
         }
 
         private string MASK_DATA

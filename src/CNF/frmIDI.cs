@@ -30,6 +30,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             _dev = dev;
             _info = info;
             _info.PropertyChanged += new PropertyChangedEventHandler(info_PropertyChanged);
+            this.FormClosed += delegate { _info.PropertyChanged -= new PropertyChangedEventHandler(info_PropertyChanged); };
             readerRom.Dew = _dev;
             readerRom.currentMap = curConfig.map;
             writerRom.Dew = _dev;

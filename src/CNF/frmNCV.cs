@@ -156,6 +156,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             _dev = dev;
             _info = info;
             _info.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged);
+            this.FormClosed += delegate { _info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged); };
         }
 
         #region IEditData

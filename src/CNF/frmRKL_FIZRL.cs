@@ -34,6 +34,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             parent.RequerySF += new EventHandler<RequerySfEventArgs>(this_RequerySF);
             _info = info;
             _info.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged);
+            this.FormClosed += delegate { _info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged); };
             _mask = @"$" + mask + "_FIZRL";
 
             for (byte i = 0; i < 3; i++)

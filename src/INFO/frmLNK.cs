@@ -31,6 +31,7 @@ namespace MONITOR_PRIROVIA_DZ.INFO
             _dev = dev;
             _info = info;
             _info.PropertyChanged += new PropertyChangedEventHandler( info_PropertyChanged );
+            this.FormClosed += delegate { _info.PropertyChanged -= new PropertyChangedEventHandler( info_PropertyChanged ); };
         }
         #endregion
 

@@ -63,6 +63,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
 
 			_info = info;
 			_info.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged);
+			this.FormClosed += delegate { _info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged); };
 
 			_mask = "UST_GRP" + nGroup + "_";
 

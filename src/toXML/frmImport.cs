@@ -27,6 +27,7 @@ namespace MONITOR_PRIROVIA_DZ.toXML
 			writerRom.Dew = _dev;
 			_info = info;
 			_info.PropertyChanged += new PropertyChangedEventHandler(info_PropertyChanged);
+			this.FormClosed += delegate { _info.PropertyChanged -= new PropertyChangedEventHandler(info_PropertyChanged); };
 		}
 
 		#region IRequeryForm Members
