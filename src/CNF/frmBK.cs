@@ -225,7 +225,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             {
                 System.Windows.Forms.MessageBox.Show(this, "В карте памяти отсутствуют параметры " +
                         this.MASK_DATA + "... Дальнейшая работа невозможна.", this.Text);
-                throw new System.InvalidOperationException();
+                this.fClose = true; this.timer.Start(); return;
             }
             if (!this.readerRom.IsReadOK)
                 return;

@@ -315,21 +315,21 @@ namespace MONITOR_PRIROVIA_DZ.CNF
 			if (!readerRom.ReadData((MONITOR_PRIROVIA_DZ.Devices.dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], "$CNF_CST_", -1))
 			{
 				MessageBox.Show(this, "В карте памяти отсутствуют параметры $CNF_CST_... Дальнейшая работа невозможна.", this.Text);
-				throw new NotImplementedException();
+				fClose = true; timer.Start(); return;
 			}
 			if (!readerRom.IsReadOK) return;
 
 			if (!readerRom.ReadData((MONITOR_PRIROVIA_DZ.Devices.dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], "$INFO_", -1))
 			{
 				MessageBox.Show(this, "В карте памяти отсутствуют параметры $INFO_... Дальнейшая работа невозможна.", this.Text);
-				throw new NotImplementedException();
+				fClose = true; timer.Start(); return;
 			}
 			if (!readerRom.IsReadOK) return;
 
 			if (!readerRom.ReadData((MONITOR_PRIROVIA_DZ.Devices.dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], "$MSN_BASIS", -1))
 			{
 				MessageBox.Show(this, "В карте памяти отсутствуют параметры $MSN_BASIS... Дальнейшая работа невозможна.", this.Text);
-				throw new NotImplementedException();
+				fClose = true; timer.Start(); return;
 			}
 			if (!readerRom.IsReadOK) return;
 

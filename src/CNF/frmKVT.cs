@@ -296,7 +296,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
       if (!readerRom.ReadData((dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], MASK_DATA, -1))
       {
         MessageBox.Show(this, "В карте памяти отсутствуют параметры " + MASK_DATA + "... Дальнейшая работа невозможна.", Text);
-        throw new NotImplementedException();
+        fClose = true; timer.Start(); return;
       }
 
       if (!readerRom.IsReadOK) return;

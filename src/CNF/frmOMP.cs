@@ -1002,7 +1002,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             dsMemory.Tables["tblROM"].Clear();
             dsMemory.Tables["tblROM"].AcceptChanges();
 
-            if (!readerRom.ReadData((dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], MASK_DATA, -1)) { MessageBox.Show(this, "В карте памяти отсутствуют параметры " + MASK_DATA + "... Дальнейшая работа невозможна.", Text); throw new System.NotImplementedException(); }
+            if (!readerRom.ReadData((dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], MASK_DATA, -1)) { MessageBox.Show(this, "В карте памяти отсутствуют параметры " + MASK_DATA + "... Дальнейшая работа невозможна.", Text); fClose = true; timer.Start(); return; }
 
             if (!readerRom.IsReadOK) return;
 

@@ -107,7 +107,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
       if (!readerRom.ReadData((dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], _mask, -1))
       {
         MessageBox.Show(this, "В карте памяти отсутствуют параметры " + _mask + "... Дальнейшая работа невозможна.", Text);
-        throw new InvalidOperationException("В карте памяти отсутствуют параметры " + _mask);
+        fClose = true; timer.Start(); return;
       }
 
 
