@@ -2410,6 +2410,7 @@ namespace MONITOR_PRIROVIA_DZ
                 frmLoadData2 frmI = new frmLoadData2(readTelemetry, true, saveFileDialogTelemetry.Title, "");
 
                 frmI.ShowDialog(this);
+                frmI.Dispose();
 
                 if (readTelemetry.Processing)
                     readTelemetry.Processing = false;

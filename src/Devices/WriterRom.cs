@@ -88,6 +88,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                     }
                         
                 }
+                frmWriteInf.Dispose();
                 return true;
             }
             MessageBox.Show(ParentControl, merror, ParentControl.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

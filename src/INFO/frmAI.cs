@@ -59,7 +59,9 @@ namespace MONITOR_PRIROVIA_DZ.INFO
         {
             stepRead = 0;
             readArray = true;
-            if (new frmAIMsg(this, "Чтение данных из устройства").ShowDialog(this) == DialogResult.Cancel)
+            DialogResult msgResult;
+            using (frmAIMsg frmMsg = new frmAIMsg(this, "Чтение данных из устройства")) msgResult = frmMsg.ShowDialog(this);
+            if (msgResult == DialogResult.Cancel)
             {
                 readArray = false;
                 return;

@@ -143,7 +143,9 @@ namespace MONITOR_PRIROVIA_DZ.INFO.Tests
                 if (infoTextBox.Text != "") infoTextBox.Text += "\r\n";
                 infoTextBox.Text += "Запись тестовой последовательности: " + hAddress.ToString("X5") + "-" + eAddress.ToString("X5") +" ("+tByte.ToString("X2")+")";
           
-                if (new frmSRAMMsg(this, "Запись тестовой последовательности").ShowDialog(this) == DialogResult.Cancel)
+                DialogResult msgResult;
+                using (frmSRAMMsg frmMsg = new frmSRAMMsg(this, "Запись тестовой последовательности")) msgResult = frmMsg.ShowDialog(this);
+                if (msgResult == DialogResult.Cancel)
                 {
                     state = stateTests.none;
                     infoTextBox.Text += "\r\nЗапись тестовой последовательности прервана ("+cAddress.ToString("X5")+")";
@@ -161,7 +163,9 @@ namespace MONITOR_PRIROVIA_DZ.INFO.Tests
                 if (infoTextBox.Text != "") infoTextBox.Text += "\r\n";
                 infoTextBox.Text += "Проверка содержимого SRAM: " + hAddress.ToString("X5") + "-" + eAddress.ToString("X5") + " (" + tByte.ToString("X2") + ")";
 
-                if (new frmSRAMMsg(this, "Проверка содержимого SRAM").ShowDialog(this) == DialogResult.Cancel)
+                DialogResult msgResult;
+                using (frmSRAMMsg frmMsg = new frmSRAMMsg(this, "Проверка содержимого SRAM")) msgResult = frmMsg.ShowDialog(this);
+                if (msgResult == DialogResult.Cancel)
                 {
                     state = stateTests.none;
                     infoTextBox.Text += "\r\nПроверка содержимого SRAM прервана (" + cAddress.ToString("X5") + ")";
