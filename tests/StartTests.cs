@@ -108,8 +108,12 @@ namespace MONITOR_PRIROVIA_DZ.Tests
                 dev.Click("cascadeToolStripMenuItem");
                 Assert.True(Ui.WaitFor(() => children().All(f => f.WindowState == FormWindowState.Normal)));
                 Assert.True(Ui.Run(() => Math.Abs(children()[1].Top - children()[0].Top) == SystemInformation.CaptionHeight));
+                dev.Click("collapseAllToolStripMenuItem");
                 dev.Click("closeAllToolStripMenuItem");
                 Assert.True(Ui.WaitFor(() => children().Length == 0));
+                dev.Click("toolStripButtonAnalogValues");                  // closed minimized, it opens in its normal state
+                frmAnalogValues av = dev.WaitChild<frmAnalogValues>();
+                Assert.Equal(FormWindowState.Normal, Ui.Run(() => av.WindowState));
             }
         }
 
@@ -274,6 +278,14 @@ namespace MONITOR_PRIROVIA_DZ.Tests
             FunctionResult r = Master(1).F03(0x1000, 1);
             Assert.Equal(FunctionResults.ErrModbys, r.Result);
             Assert.Equal("Адрес данных, указанный в запросе, не доступен", r.MessageErrorModbus);
+        }
+
+        [Fact]
+        public void WriteAnswerThatIsNoEchoOfTheRequestIsRefused()
+        {
+            SlaveModBusRTU line = new SlaveModBusRTU() { Address = 1 };
+            line.F += (s, e) => { e.Responce = (byte[])e.Query.Clone(); e.Responce[5] ^= 1; };   // the sixth byte differs
+            Assert.Equal(FunctionResults.ErrBytes, new PRIROVIA_DZ() { ResponseTime = 45, Address = 1, Channel = line }.F06(0xF140, 1).Result);
         }
 
         [Fact]

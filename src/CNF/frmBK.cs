@@ -225,7 +225,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             {
                 System.Windows.Forms.MessageBox.Show(this, "В карте памяти отсутствуют параметры " +
                         this.MASK_DATA + "... Дальнейшая работа невозможна.", this.Text);
-                throw new System.InvalidOperationException();
+                this.fClose = true; this.timer.Start(); return;
             }
             if (!this.readerRom.IsReadOK)
                 return;
@@ -304,6 +304,8 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             {
                 components.Dispose();
             }
+            if (disposing && (this._info != null))
+                this._info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(this.info_PropertyChanged);
             base.Dispose(disposing);
         }
 

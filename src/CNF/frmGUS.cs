@@ -42,6 +42,10 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             {
                 components.Dispose();
             }
+            if (disposing && (_info != null))
+            {
+                _info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged);
+            }
             base.Dispose(disposing);
         }
 
@@ -493,7 +497,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             if (!readerRom.ReadData((dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], MASK_DATA, -1))
             {
                 MessageBox.Show(this, "В карте памяти отсутствуют параметры " + MASK_DATA + "... Дальнейшая работа невозможна.", Text);
-                throw new InvalidOperationException();
+                fClose = true; timer.Start(); return;
             }
             if (!readerRom.IsReadOK) return;
 

@@ -52,6 +52,11 @@ namespace MONITOR_PRIROVIA_DZ.CNF
 
       _info = info;
       _info.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged);
+      this.FormClosed += delegate
+      {
+        parent.RequerySF -= new EventHandler<RequerySfEventArgs>(this_RequerySF);
+        _info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged);
+      };
       _mask = "$" + mask + "_USLSBR";
 
       // заполняем список DI
@@ -102,7 +107,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
       if (!readerRom.ReadData((dsMemory.tblROMDataTable)dsMemory.Tables["tblROM"], _mask, -1))
       {
         MessageBox.Show(this, "В карте памяти отсутствуют параметры " + _mask + "... Дальнейшая работа невозможна.", Text);
-        throw new InvalidOperationException("В карте памяти отсутствуют параметры " + _mask);
+        fClose = true; timer.Start(); return;
       }
 
 
