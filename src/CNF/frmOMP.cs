@@ -1048,8 +1048,8 @@ namespace MONITOR_PRIROVIA_DZ.CNF
 
         private void valueUpDown_ValueChanged(object sender, EventArgs e)
         {
-            ValueUpDown veco = (ValueUpDown)sender;
-            UpdateDataRow(veco.PrmName, veco.getBin());
+            ValueUpDown valueUpDown = (ValueUpDown)sender;
+            UpdateDataRow(valueUpDown.PrmName, valueUpDown.getBin());
         }
         private void prmComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {

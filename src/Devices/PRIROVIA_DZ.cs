@@ -246,13 +246,13 @@ namespace MONITOR_PRIROVIA_DZ.Devices
         /// Все IAnalogValue устройства добавляются в массив с помощью функции
         /// </summary>
         /// <param name="list">список аналоговых величин</param>
-        /// <param name="аnalogValue">добавляемая аналоговая величина</param>
+        /// <param name="analogValue">добавляемая аналоговая величина</param>
         /// <returns>Ссылка, на добавленую аналоговую величину</returns>
-        protected IAnalogValue addAV(ref analogVal[] list, analogVal аnalogValue)
+        protected IAnalogValue addAV(ref analogVal[] list, analogVal analogValue)
         {
             int index = list.Length;
             Array.Resize(ref list, index + 1);
-            list[index] = аnalogValue;
+            list[index] = analogValue;
             return list[index];
         }
 
@@ -1354,12 +1354,12 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                 init(res);
                 if (res.Result == FunctionResults.OKQuery)
                 {
-                    ushort byteStruct = BitConverter.ToUInt16(new byte[] { res.Data[this.byteN + 1], res.Data[this.byteN + 0] }, 0);
+                    ushort word = BitConverter.ToUInt16(new byte[] { res.Data[this.byteN + 1], res.Data[this.byteN + 0] }, 0);
                     ushort bitMask;
                     for (int i = 0; i < this.Count; i++)
                     {
                         bitMask = (ushort)(1 << i + this.bitN);
-                        data[i] = (byteStruct & bitMask) == bitMask;
+                        data[i] = (word & bitMask) == bitMask;
                     }
                     this.values = data;
                 }

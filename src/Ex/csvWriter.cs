@@ -203,10 +203,10 @@ namespace MONITOR_PRIROVIA_DZ.Ex
         {
             string os = "";
             int i = 0;
-            bool uios = true;
+            bool first = true;
             foreach (object o in fildsRow)
             {
-                if (uios) uios = false;
+                if (first) first = false;
                 else
                     os = os + separatorColumn;
                 os += toFildValue(o);

@@ -12,6 +12,6 @@ namespace MONITOR_PRIROVIA_DZ.IO
         /// <summary>
         /// Ссылка на текущий запрос
         /// </summary>
-        IQuery СurrentQuery { get; }
+        IQuery CurrentQuery { get; }
     }
 }

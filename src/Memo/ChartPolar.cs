@@ -534,7 +534,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
         /// <summary>
         /// Точка нахождения курсора мышки 
         /// </summary>
-        protected Point _сmp = new Point(0, 0);
+        protected Point _cmp = new Point(0, 0);
 
         /// <summary>
         /// Точка последнего щелчка мышкой
@@ -1151,7 +1151,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
         /// <param name="e">Аргументы event-параметра</param>
         protected virtual void ChartControl_Click(object sender, EventArgs e)
         {
-            _smp = _сmp;
+            _smp = _cmp;
             if (IsInitBasis)
             {
                 _measure = true;
@@ -1165,7 +1165,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
         /// <param name="e">Аргументы event-параметра</param>
         protected virtual void ChartControl_MouseMove(object sender, MouseEventArgs e)
         {
-            if (_measure && e.Location != _сmp)
+            if (_measure && e.Location != _cmp)
             {
                 if (Math.Sqrt(Math.Pow(e.X - _smp.X, 2)+Math.Pow(e.Y - _smp.Y, 2))>5)
                 {
@@ -1173,7 +1173,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                     OnMeasureEnd(this, EventArgs.Empty);
                 }                
             }
-            _сmp = e.Location;
+            _cmp = e.Location;
         }
         
         protected Control _chart = null;
@@ -1190,7 +1190,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                         _chart.MouseMove -= ChartControl_MouseMove;
                         _chart.Click -= ChartControl_Click;
                     }
-                    _сmp = new Point(0, 0);
+                    _cmp = new Point(0, 0);
                     _smp = new Point(0, 0);
                     _chart = value;
                     if (_chart != null)

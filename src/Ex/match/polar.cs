@@ -126,8 +126,8 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
             /// <summary>
             /// Backing storage for the dl radius and the a angle properties.
             /// </summary>
-            private float gg;
-            private float gh;
+            private float _dl;
+            private float _a;
             /// <summary>
             /// Полярная точка
             /// </summary>
@@ -196,8 +196,8 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
             /// </summary>
             public float dl
             {
-                get { return gg; }
-                set { gg = value; }
+                get { return _dl; }
+                set { _dl = value; }
             }
 
             /// <summary>
@@ -205,8 +205,8 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
             /// </summary>
             public float a
             {
-                get { return gh; }
-                set { gh = value; }
+                get { return _a; }
+                set { _a = value; }
             }
 
             /// <summary>

@@ -13,7 +13,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
         protected const UInt16 MASK_CRC = 40961;
         #endregion
         #region immutable states
-        protected IQuery _СurrentQuery;
+        protected IQuery _CurrentQuery;
         protected object loc = new object();
         #endregion
         #region mutable states
@@ -113,13 +113,13 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
         }
 
         [System.ComponentModel.Browsable(false)]
-        public IQuery СurrentQuery
+        public IQuery CurrentQuery
         {
             get
             {
                 lock (loc)
                 {
-                    return _СurrentQuery;
+                    return _CurrentQuery;
                 }
             }
 
@@ -127,20 +127,20 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
             {
                 lock (loc)
                 {
-                    _СurrentQuery = value;
-                    if (_СurrentQuery != null)
+                    _CurrentQuery = value;
+                    if (_CurrentQuery != null)
                     {
-                        _СurrentQuery.ReadByte += new NewByteEventHandler(query_ReadByte);
-                        _СurrentQuery.ErrChannel += new ErrChannelEventHandler(query_ErrChannel);
-                        _СurrentQuery.Reset += new EventHandler(query_Reset);
+                        _CurrentQuery.ReadByte += new NewByteEventHandler(query_ReadByte);
+                        _CurrentQuery.ErrChannel += new ErrChannelEventHandler(query_ErrChannel);
+                        _CurrentQuery.Reset += new EventHandler(query_Reset);
                     }
                 }
             }
         }
         protected double timeFrame { get { return 1000.0 * Channel.Frame / Channel.Speed; } }
-        protected double delay3х5 { get { return 3.5 * timeFrame; } }
+        protected double delay3x5 { get { return 3.5 * timeFrame; } }
         protected double delay1x5 { get { return 1.5 * timeFrame; } }
-        protected int delayStart { get { if (delay3х5 > 1.0) return (int)delay3х5; else return 1; } }
+        protected int delayStart { get { if (delay3x5 > 1.0) return (int)delay3x5; else return 1; } }
         #endregion
         #region P_3 методы и функции
         protected UInt16 getCRC(byte b, UInt16 crc)
@@ -262,7 +262,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
                     }
                 } //lock
 
-                if ((_state == StatesQr.end) || (_state == StatesQr.endErrRTU)) if (getCRC( СurrentQuery.Response, 0, __count) != 0)
+                if ((_state == StatesQr.end) || (_state == StatesQr.endErrRTU)) if (getCRC( CurrentQuery.Response, 0, __count) != 0)
                     {
                         _state = StatesQr.endErrCRC;
                     }
@@ -270,21 +270,21 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
                 switch (_state)
                 {
                     case StatesQr.end:
-                        _res = new FunctionResult(FunctionResults.OKQuery, СurrentQuery.Response.Take(__count).ToArray());
+                        _res = new FunctionResult(FunctionResults.OKQuery, CurrentQuery.Response.Take(__count).ToArray());
                         _timeout.Set();
                         break;
                     case StatesQr.endErrRTU:
-                        _res = new FunctionResult(FunctionResults.ErrModbys, СurrentQuery.Response.Take(__count).ToArray());
+                        _res = new FunctionResult(FunctionResults.ErrModbys, CurrentQuery.Response.Take(__count).ToArray());
                         _timeout.Set();
                         break;
                     case StatesQr.endErrCRC:
-                        _res = new FunctionResult(FunctionResults.ErrCRC, СurrentQuery.Response.Take(__count).ToArray());
+                        _res = new FunctionResult(FunctionResults.ErrCRC, CurrentQuery.Response.Take(__count).ToArray());
                         _timeout.Set();
                         break;
                     case StatesQr.endErrBytes:
-                        int nr = СurrentQuery.Length;
-                        if (nr > СurrentQuery.Response.Length) nr = СurrentQuery.Response.Length;
-                        _res = new FunctionResult(FunctionResults.ErrBytes, СurrentQuery.Response.Take(nr).ToArray());
+                        int nr = CurrentQuery.Length;
+                        if (nr > CurrentQuery.Response.Length) nr = CurrentQuery.Response.Length;
+                        _res = new FunctionResult(FunctionResults.ErrBytes, CurrentQuery.Response.Take(nr).ToArray());
                         _timeout.Set();
                         break;
                     default: break;
@@ -309,7 +309,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
 
         protected virtual void query_Reset(object sender, EventArgs e)
         {
-            СurrentQuery = null;
+            CurrentQuery = null;
         }
         #endregion
         #region Methods
@@ -333,12 +333,12 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
             AddCRC(data, 0, data.Length - 2);
             lock (loc)
             {
-                if (СurrentQuery == null)//Если счетчик закончет предыдущие запросы то создаем новый запрос
+                if (CurrentQuery == null)//Если счетчик закончет предыдущие запросы то создаем новый запрос
                 {
                     _ExtHandler = extHandler;
-                    СurrentQuery = new QueryBase(this, data, delayStart);
+                    CurrentQuery = new QueryBase(this, data, delayStart);
                 }
-                else return new FunctionResult(FunctionResults.Busy);//СurrentQuery существует но не закончил запрос
+                else return new FunctionResult(FunctionResults.Busy);//CurrentQuery существует но не закончил запрос
             }//lock
 
             lock (loc)
@@ -350,13 +350,13 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
             }//lock
             _timeout.Reset();
 
-            if (Channel.Query(СurrentQuery))
+            if (Channel.Query(CurrentQuery))
             {
                 if (_broadcast)
                 {
-                    СurrentQuery.EndRead();
+                    CurrentQuery.EndRead();
                     _timeout.Set();
-                    System.Threading.Thread.Sleep((int)(delay +delay3х5));
+                    System.Threading.Thread.Sleep((int)(delay +delay3x5));
 
                     lock (loc) { _state = StatesQr.free; }//lock
                     return new FunctionResult(FunctionResults.OKQuery);
@@ -368,13 +368,13 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
                     case StatesQr.end:
                     case StatesQr.endErrChannel:
                     case StatesQr.endErrCRC:
-                        СurrentQuery.EndRead();
+                        CurrentQuery.EndRead();
                         lock (loc) { _state = StatesQr.free; }//lock
                         return _res;
 
                     default:
                         _timeout.WaitOne((int)delay);
-                        СurrentQuery.EndRead();
+                        CurrentQuery.EndRead();
                         switch (_state)
                         {
                             case StatesQr.endErrBytes:
@@ -391,7 +391,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
                         } //switch
                 } //switch
             }//if(S.Query(Q))
-            else { СurrentQuery.EndRead(); return new FunctionResult(FunctionResults.BusyChannel); }
+            else { CurrentQuery.EndRead(); return new FunctionResult(FunctionResults.BusyChannel); }
         }
 
         /// <summary>
