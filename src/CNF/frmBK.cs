@@ -93,7 +93,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         {
             this.saveData();
         }
-        private void frmBlank_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmBK_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (!fClose)
                 if (this.isEdit)
@@ -668,7 +668,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             this.MinimizeBox = false;
             this.Name = "frmBK";
             this.Text = "БК";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBlank_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBK_FormClosing);
             this.Load += new System.EventHandler(this.frm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.valueUpDownBK_DI1CHUV)).EndInit();

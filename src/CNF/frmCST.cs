@@ -179,7 +179,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
 			OnSaveData();
 		}
 
-		private void frmBlank_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmCST_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			if (!fClose)
 				if (isEdit)
@@ -877,7 +877,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
 			this.MinimizeBox = false;
 			this.Name = "frmCST";
 			this.Text = "Общие настройки";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBlank_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCST_FormClosing);
 			this.Load += new System.EventHandler(this.frm_Load);
 			((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.valueUpDownCST_KTT)).EndInit();

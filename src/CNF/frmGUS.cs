@@ -238,7 +238,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             this.MinimizeBox = false;
             this.Name = "frmGUS";
             this.Text = "Группа уставок";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBlank_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGUS_FormClosing);
             this.Load += new System.EventHandler(this.frm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
             this.ResumeLayout(false);
@@ -355,7 +355,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         {
             saveData();
         }
-        private void frmBlank_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmGUS_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!fClose)
                 if (isEdit)

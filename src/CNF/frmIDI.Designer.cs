@@ -534,8 +534,8 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             this.Name = "frmIDI";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Входы DI";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRKL_FIZRL_FormClosing);
-            this.Load += new System.EventHandler(this.frmRKL_FIZRL_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmIDI_FormClosing);
+            this.Load += new System.EventHandler(this.frmIDI_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceHead)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsTemp)).EndInit();

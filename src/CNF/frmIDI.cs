@@ -58,7 +58,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             BindingContext = new BindingContext();
             Ex.ComboColumnText.Attach(dataGridView1, dataGridView2);
         }
-        private void frmRKL_FIZRL_Load(object sender, EventArgs e)
+        private void frmIDI_Load(object sender, EventArgs e)
         {
             EditsEnabled();
             _DIIndex = listBoxDI.SelectedIndex;
@@ -313,7 +313,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         }
         #endregion 
 
-        private void frmRKL_FIZRL_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmIDI_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (dataGridView1.IsCurrentCellDirty) dataGridView1.EndEdit();
             if (dataGridView2.IsCurrentCellDirty) dataGridView2.EndEdit();

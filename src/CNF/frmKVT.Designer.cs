@@ -129,7 +129,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
       this.MinimizeBox = false;
       this.Name = "frmKVT";
       this.Text = "Квитирование";
-      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBlank_FormClosing);
+      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmKVT_FormClosing);
       this.Load += new System.EventHandler(this.frm_Load);
       ((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
       this.ResumeLayout(false);

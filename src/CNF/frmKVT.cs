@@ -141,7 +141,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
       saveData();
     }
 
-    private void frmBlank_FormClosing(object sender, FormClosingEventArgs e)
+    private void frmKVT_FormClosing(object sender, FormClosingEventArgs e)
     {
       if (!fClose)
         if (isEdit)

@@ -128,7 +128,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             this.MinimizeBox = false;
             this.Name = "frmCNF_NCV";
             this.Text = "НЦЭВО";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBlank_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNCV_FormClosing);
             this.Load += new System.EventHandler(this.frm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
             this.ResumeLayout(false);
@@ -276,7 +276,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         {
             saveData();
         }
-        private void frmBlank_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmNCV_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!fClose)
                 if (isEdit)

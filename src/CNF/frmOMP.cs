@@ -723,7 +723,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             this.MinimizeBox = false;
             this.Name = "frmOMP";
             this.Text = "ОМП";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBlank_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmOMP_FormClosing);
             this.Load += new System.EventHandler(this.frm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.valueUpDownL1)).EndInit();
@@ -881,7 +881,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             saveData();
         }
 
-        private void frmBlank_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmOMP_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!fClose)
                 if (isEdit)

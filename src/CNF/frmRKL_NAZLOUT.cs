@@ -733,7 +733,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Назначение логического выхода на функции";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_FormClosing);
-            this.Load += new System.EventHandler(this.frmRKL_FIZRL_Load);
+            this.Load += new System.EventHandler(this.frmRKL_NAZLOUT_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceHead)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsTemp)).EndInit();
@@ -803,7 +803,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
         {
             return "ID = '" + mask + "'";
         }//Вернуть наименование фильтра для получения одного байта из таблицы буфера в памяти компьютера
-        private void frmRKL_FIZRL_Load(object sender, EventArgs e)
+        private void frmRKL_NAZLOUT_Load(object sender, EventArgs e)
         {
             EditModeChange();
             _slIndex = listBoxHead.SelectedIndex;

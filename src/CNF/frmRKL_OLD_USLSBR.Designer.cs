@@ -547,7 +547,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
       this.Text = "Условия сброса";
       this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRKL_USLSBR_FormClosing);
-      this.Load += new System.EventHandler(this.frmRKL_FIZRL_Load);
+      this.Load += new System.EventHandler(this.frmRKL_OLD_USLSBR_Load);
       ((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.dsTemp)).EndInit();
       this.groupBox1.ResumeLayout(false);

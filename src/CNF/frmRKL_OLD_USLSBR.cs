@@ -93,7 +93,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
       return "ID = '" + mask + "'";
     }
 
-    private void frmRKL_FIZRL_Load(object sender, EventArgs e)
+    private void frmRKL_OLD_USLSBR_Load(object sender, EventArgs e)
     {
       EditModeChange();
       reLoad();

@@ -487,7 +487,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
 			this.MinimizeBox = false;
 			this.Name = "frmZCN";
 			this.Text = "ЗОЦН";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBlank_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmZCN_FormClosing);
 			this.Load += new System.EventHandler(this.frm_Load);
 			((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.valueUpDownZCN_I1MAX)).EndInit();

@@ -95,7 +95,7 @@ namespace MONITOR_PRIROVIA_DZ.INFO
             this.Name = "frmAIMsg";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Чтение данных АИ";
-            this.Load += new System.EventHandler(this.frmSRAMMsg_Load);
+            this.Load += new System.EventHandler(this.frmAIMsg_Load);
             this.ResumeLayout(false);
 
         }
@@ -139,7 +139,7 @@ namespace MONITOR_PRIROVIA_DZ.INFO
             }
         }
 
-        private void frmSRAMMsg_Load(object sender, EventArgs e)
+        private void frmAIMsg_Load(object sender, EventArgs e)
         {
             setInfo();
             timer.Start();

@@ -229,7 +229,7 @@ namespace MONITOR_PRIROVIA_DZ.INFO
             this.MinimizeBox = false;
             this.Name = "frmLNK";
             this.Text = "Связь по RS-485";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBlank_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmLNK_FormClosing);
             this.Load += new System.EventHandler(this.frm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dsMemory)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.valueUpDownADR)).EndInit();

@@ -200,7 +200,7 @@ namespace MONITOR_PRIROVIA_DZ.INFO
         /// <summary>
         /// перед закрытием окна предложить записать несохраненные изменения
         /// </summary>
-        private void frmBlank_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmLNK_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!fClose)
             if (isEdit)

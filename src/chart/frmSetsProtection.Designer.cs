@@ -358,8 +358,8 @@ namespace MONITOR_PRIROVIA_DZ.chart
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Выбор характеристик";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSetsAV_FormClosed);
-            this.Load += new System.EventHandler(this.frmSetsAV_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmSetsProtection_FormClosed);
+            this.Load += new System.EventHandler(this.frmSetsProtection_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewVisible)).EndInit();
             this.panelFilter.ResumeLayout(false);
             this.panelFilter.PerformLayout();

@@ -98,7 +98,7 @@ namespace MONITOR_PRIROVIA_DZ.chart
         #endregion
 
         #region Таймер
-        private void frmSetsAV_Load(object sender, EventArgs e)
+        private void frmSetsProtection_Load(object sender, EventArgs e)
         {
             fInit = true;
             ReLoadInf();
@@ -254,7 +254,7 @@ namespace MONITOR_PRIROVIA_DZ.chart
         #endregion
 
         #region Событие закрытия формы
-        private void frmSetsAV_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmSetsProtection_FormClosed(object sender, FormClosedEventArgs e)
         {
             timer.Stop();
             if (dataGridViewVisible.IsCurrentCellDirty) dataGridViewVisible.EndEdit();

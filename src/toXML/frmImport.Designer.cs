@@ -376,7 +376,7 @@ namespace MONITOR_PRIROVIA_DZ.toXML
 			this.Name = "frmImport";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "Запись в устройство уставок из XML - файла";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBlank_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmImport_FormClosing);
 			this.toolStripContainer1.ContentPanel.ResumeLayout(false);
 			this.toolStripContainer1.ResumeLayout(false);
 			this.toolStripContainer1.PerformLayout();

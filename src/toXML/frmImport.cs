@@ -181,7 +181,7 @@ namespace MONITOR_PRIROVIA_DZ.toXML
 			saveData();
 		}
 
-		private void frmBlank_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmImport_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			if (isEdit) // несохраненные данные
 			{
