@@ -272,7 +272,7 @@ namespace MONITOR_PRIROVIA_DZ
             {
                 this.fUpdateV = 0;
 
-                FunctionResult fr = this._dev.F03(0xF153, 2, -1);
+                FunctionResult fr = this._dev.F03(0xF153, 2, DeviceBase.DEFAULT_RESPONSE_TIME);
                 // Only a reply of exactly 9 bytes is accepted; its bytes 3 to 6 become the four
                 // version bytes, one per input, otherwise the previous values stay.
                 if (fr != null && fr.Result == FunctionResults.OKQuery && fr.Data.Length == 9) Array.Copy(fr.Data, 3, this.vDIs, 0, 4);

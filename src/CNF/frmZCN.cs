@@ -216,7 +216,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
 			if (fUserEdit)
 			{
 				dsMemory.tblROMRow row = GetRowData(prm);
-				if (row.data.Length != (int)1) //Data Length
+				if (row.data.Length != 1) //Data Length
 					throw new NotImplementedException();
 				row.BeginEdit();
 				Ex.match.dec2bin.setBit(value, row.data, bitNumber, 0);
@@ -233,7 +233,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
 				for (int i = 0; i < length; i++)
 				{
 					row = GetRowData(prm + (i + 1).ToString());
-					if (row.data.Length == (int)1)
+					if (row.data.Length == 1)
 					{
 						row.BeginEdit();
 						if (str.Length > i)

@@ -1144,8 +1144,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
             /// </summary>
             public override void upbate()
             {
-                FunctionResult res = parent.F03(Address, NRegisters);
-                setValue(res, 3);
+                setValue(parent.F03(Address, NRegisters), 3);
                 base.upbate();
             }
         }
@@ -1327,8 +1326,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
                     {
                         string str = "+~,~.~=";
                         if (data.Length == 2) str = (data[0] * 256 + data[1]).ToString();
-                        IQueryResult result = new QueryInf(this);
-                        return new PSWItem(result, str);
+                        return new PSWItem(new QueryInf(this), str);
                     }
                 }
             }

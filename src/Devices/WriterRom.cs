@@ -132,7 +132,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
         {
             if (_apply)
             {
-                Dew.F78(765, -1); //Обновить дату в устройстве
+                Dew.F78(765, IO.ModBus_RTU.DeviceBase.DEFAULT_RESPONSE_TIME); //Обновить дату в устройстве
             }
             EndWrit();
         }

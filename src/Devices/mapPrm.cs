@@ -67,7 +67,7 @@ namespace MONITOR_PRIROVIA_DZ.Devices
             {
                 if (data.Length == 0) data = new byte[prm.Length];
 
-                IO.ModBus_RTU.FunctionResult res = _Dew.F44(prm.Address, (byte)prm.Length, -1);
+                IO.ModBus_RTU.FunctionResult res = _Dew.F44(prm.Address, (byte)prm.Length, IO.ModBus_RTU.DeviceBase.DEFAULT_RESPONSE_TIME);
                 lock (keyLoc)
                 {
                     if (res.Result == MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.FunctionResults.OKQuery)

@@ -48,7 +48,7 @@ namespace MONITOR_PRIROVIA_DZ.Ex
         }
 
         /// <summary>Номер битового поля в байте</summary>
-        [DefaultValue((int)0), Browsable(true), Category("Data")]
+        [DefaultValue(0), Browsable(true), Category("Data")]
         public int BitNumber
         {
             set

@@ -1104,7 +1104,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
                 {
                     if (readRecord < selectedRecords.Length)
                     {
-                        FunctionResult res = _dev.F14(new F14Data[] { new F14Data((ushort)selectedRecords[readRecord], 0, 64, 6) }, -1);
+                        FunctionResult res = _dev.F14(new F14Data[] { new F14Data((ushort)selectedRecords[readRecord], 0, 64, 6) }, DeviceBase.DEFAULT_RESPONSE_TIME);
                         if (res.Result == FunctionResults.OKQuery && res.Data.Length == 135)
                         {
                             dsLogs.tblLogErr.LoadLine(selectedRecords[readRecord], 5, res.Data, dsMemory.tblROM, isUserName);
@@ -1116,7 +1116,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
             }
             else
             {
-                FunctionResult res = _dev.F03(0xF14D, 2, -1);
+                FunctionResult res = _dev.F03(0xF14D, 2, DeviceBase.DEFAULT_RESPONSE_TIME);
                 if (res.Result == FunctionResults.OKQuery && res.Data.Length == 9)
                 {
                     if (records != res.Data[4]) records = res.Data[4];

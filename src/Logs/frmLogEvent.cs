@@ -34,7 +34,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
             bool result = false;
             if (!readerRom.Processing)
             {
-                FunctionResult res = _dev.F44(1, (ushort)curConfig.map1.getItem("$LOGEV_RECORDSAMOUNT").Address, 2, -1);
+                FunctionResult res = _dev.F44(1, (ushort)curConfig.map1.getItem("$LOGEV_RECORDSAMOUNT").Address, 2, DeviceBase.DEFAULT_RESPONSE_TIME);
                 if (res.Result == FunctionResults.OKQuery && res.Data.Length == 10)
                     records = res.Data[6] * 256 + res.Data[7];
             }

@@ -27,7 +27,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
         public bool Requery(bool update, bool updateAll)
         {
             if (!IsHandleCreated) return false;
-            FunctionResult res = _dev.F03(REG_COUNT, 1, -1);
+            FunctionResult res = _dev.F03(REG_COUNT, 1, DeviceBase.DEFAULT_RESPONSE_TIME);
             if (res.Result != FunctionResults.OKQuery || res.Data.Length != 7) return false;
             int count = Math.Min(res.Data[3] * 256 + res.Data[4], OSC_MAX);
             if (count == _count && !_fRefresh) return false;
@@ -35,7 +35,7 @@ namespace MONITOR_PRIROVIA_DZ.Logs
             string[] times = new string[count];
             if (count > 0)
             {
-                res = _dev.F03((ushort)(REG_COUNT + 1), (ushort)(count * 3), -1);
+                res = _dev.F03((ushort)(REG_COUNT + 1), (ushort)(count * 3), DeviceBase.DEFAULT_RESPONSE_TIME);
                 if (res.Result != FunctionResults.OKQuery || res.Data.Length != count * 6 + 5) return true;
                 for (int k = 0; k < count; k++)
                 {

@@ -444,8 +444,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             GraphicsPath gp1 = new GraphicsPath();            
             gp1.AddLine(new PointF(0, 0), new PointF(sizeVectorArrows.Height / 2, -sizeVectorArrows.Width));
             gp1.AddLine(new PointF(0, 0), new PointF(-sizeVectorArrows.Height / 2, -sizeVectorArrows.Width));
-            CustomLineCap AnchorArrow = new CustomLineCap(null, gp1);
-            return AnchorArrow;
+            return new CustomLineCap(null, gp1);
         }
 
         private SizeF _sizeVectorArrows;
@@ -767,7 +766,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
 
         public struct vector
         {
-            public vector(pointPolar ph, pointPolar pe, string txt, Color color, float width = -1)
+            public vector(pointPolar ph, pointPolar pe, string txt, Color color, float width = DEF_LINEWIGTH)
             {
                 this = new vector();
                 this.ph = ph;
@@ -776,7 +775,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                 this.color = color;
                 this.width = width;
             }
-            public vector(pointPolar p, string txt, Color color, float width = -1)
+            public vector(pointPolar p, string txt, Color color, float width = DEF_LINEWIGTH)
             {
                 this = new vector();
                 this.ph = pointPolar.p00;
@@ -785,7 +784,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                 this.color = color;
                 this.width = width;
             }
-            public vector(float dl, float a, string txt, Color color, float width = -1)
+            public vector(float dl, float a, string txt, Color color, float width = DEF_LINEWIGTH)
             {
                 this = new vector();
                 this.ph = pointPolar.p00;
@@ -828,8 +827,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             {
                 if (obj is vector)
                 {
-                    vector v = (vector)obj;
-                    return this == v;
+                    return this == (vector)obj;
                 }
                 return false;
             }
@@ -897,19 +895,19 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             /// <summary>
             /// Добавляет вектор в набор
             /// </summary>
-            public void Add(pointPolar pointEnd, string txt, Color color, float lineWidth = -1)
+            public void Add(pointPolar pointEnd, string txt, Color color, float lineWidth = DEF_LINEWIGTH)
             {
                 Add(new vector() { ph = pointPolar.p00, pe = pointEnd, txt = txt, color = color, width = lineWidth });
             }
-            public void Add(pointPolar pointHome, pointPolar pointEnd, string txt, Color color, float lineWidth = -1)
+            public void Add(pointPolar pointHome, pointPolar pointEnd, string txt, Color color, float lineWidth = DEF_LINEWIGTH)
             {
                 Add(new vector() { ph =  pointHome, pe = pointEnd, txt = txt, color = color, width = lineWidth });
             }
-            public void Add(float dlEnd, float aEnd, string txt, Color color, float lineWidth = -1)
+            public void Add(float dlEnd, float aEnd, string txt, Color color, float lineWidth = DEF_LINEWIGTH)
             {
                 Add(new pointPolar() {dl = dlEnd, a = aEnd }, txt, color, lineWidth);
             }
-            public void Add(float dlHome, float aHome, float dlEnd, float aEnd, string txt, Color color, float lineWidth = -1)
+            public void Add(float dlHome, float aHome, float dlEnd, float aEnd, string txt, Color color, float lineWidth = DEF_LINEWIGTH)
             {
                 pointPolar p1 = new pointPolar() { dl = dlHome, a = aHome },
                     p2 = new pointPolar() { dl = dlEnd, a = aEnd };
@@ -932,8 +930,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
             {
                 if (obj is vectors)
                 {
-                    vectors vs = (vectors)obj;
-                    return this == vs;                    
+                    return this == (vectors)obj;                    
                 }
                 return false;
             }
@@ -975,7 +972,7 @@ namespace MONITOR_PRIROVIA_DZ.Memo
         /// <param name="widthLine">Ширина линии полигона</param>
         /// <returns>Полигон</returns>
         public static Polygon createPoligon(Protection protection, float[] values, 
-            float v1, Color color, string text = "", float widthLine = -1f)
+            float v1, Color color, string text = "", float widthLine = DEF_LINEWIGTH)
         {
             pointPolar p = new pointPolar(-1, 0);
             pointPolar[] points = new pointPolar[0];
@@ -1010,16 +1007,16 @@ namespace MONITOR_PRIROVIA_DZ.Memo
                 points = new pointPolar[0];
                 txt = "";
                 color = Color.Empty;
-                widthLine = -1;
+                widthLine = DEF_LINEWIGTH;
             }
-            public Polygon(pointPolar[] points, Color color, string text = "", float widthLine = -1)
+            public Polygon(pointPolar[] points, Color color, string text = "", float widthLine = DEF_LINEWIGTH)
             {
                 this.points = points;
                 this.txt = text;
                 this.color = color;
                 this.widthLine = widthLine;
             }
-            public Polygon(Color color, string text = "", float widthLine = -1)
+            public Polygon(Color color, string text = "", float widthLine = DEF_LINEWIGTH)
             {
                 this.points = new pointPolar[0];
                 this.txt = text;

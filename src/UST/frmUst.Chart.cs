@@ -343,7 +343,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
                                 if (!valueUpDownZNZ_ISR3.IsErrValue && !(prmCheckBoxZNZ_BREG_NAPR.Checked && valueUpDownZNZ_FMCH.IsErrValue) && !(prmCheckBoxZNZ_BREG_NAPR.Checked && valueUpDownZNZ_FSHZ.IsErrValue))
                                 {
                                     p.type = Protection.types.circular;
-                                    p.kOff = 0.95f;
+                                    p.kOff = Devices.map.K_ZNZ_3Io_p_OFF;
                                     p.value = (float)valueUpDownZNZ_ISR3.Value;
                                     p.angleLock = -1;
                                     if (prmCheckBoxZNZ_BREG_NAPR.Checked)
@@ -362,7 +362,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
                                 if (!valueUpDownZNZ_3U0.IsErrValue)
                                 {
                                     p.type = Protection.types.circular;
-                                    p.kOff = 0.95f;
+                                    p.kOff = Devices.map.K_ZNZ_3Uo_OFF;
                                     p.value = (float)valueUpDownZNZ_3U0.Value;
                                     p.angleLock = -1;
                                     p.angleMaxSensitivity = -1;
@@ -371,7 +371,7 @@ namespace MONITOR_PRIROVIA_DZ.UST
                                 }
                                 break;
                             case 3:
-                                p.kOff = 1.05f;
+                                p.kOff = Devices.map.K_ZNZ_Zo_p_OFF;
                                 if (prmComboBoxZNZ_CHZ0.SelectedValue is byte)
                                     switch ((byte)prmComboBoxZNZ_CHZ0.SelectedValue)
                                     {
@@ -436,13 +436,13 @@ namespace MONITOR_PRIROVIA_DZ.UST
                     p.calc(0.5f);
                     if (checkBoxZOn.Checked)
                     {
-                        ChartPolar.Polygon pg = ChartPolar.createPoligon(p, p.on, p.maxL, Color.Red, "", -1);
+                        ChartPolar.Polygon pg = ChartPolar.createPoligon(p, p.on, p.maxL, Color.Red, "", ChartPolar.DEF_LINEWIGTH);
                         if (pg.points.Length > 0)
                             chartPolar.poligons.Add(pg);
                     }
                     if (checkBoxZOff.Checked)
                     {
-                        ChartPolar.Polygon pg = ChartPolar.createPoligon(p, p.off, p.maxL, Color.Green, "", -1);
+                        ChartPolar.Polygon pg = ChartPolar.createPoligon(p, p.off, p.maxL, Color.Green, "", ChartPolar.DEF_LINEWIGTH);
                         if (pg.points.Length > 0)
                             chartPolar.poligons.Add(pg);
                     }

@@ -17,9 +17,9 @@ namespace MONITOR_PRIROVIA_DZ.chart
         private bool _fRefresh = false;    // перестроить векторы
         private bool _UpdateAll = false;    // перезагрузка характеристик
 
-        private const float i1 = (float)(5.0f);
-        private const float u1 = (float)(57.7f);
-        private const float z1 = (float)(12.0f);
+        private const float i1 = 5.0f;
+        private const float u1 = 57.7f;
+        private const float z1 = 12.0f;
         private PRIROVIA_DZ _dev;
         private AppliFormSettings _sts;
 
@@ -62,12 +62,12 @@ namespace MONITOR_PRIROVIA_DZ.chart
                 if (infProtection.err) continue;
                 if (infProtection.visibleOn)
                 {
-                    poligon = ChartPolar.createPoligon(protections[infProtection.index], protections[infProtection.index].on, 1f / getL(1f, infProtection.magnitudeType), infProtection.colorOn, "", -1f);
+                    poligon = ChartPolar.createPoligon(protections[infProtection.index], protections[infProtection.index].on, 1f / getL(1f, infProtection.magnitudeType), infProtection.colorOn, "", ChartPolar.DEF_LINEWIGTH);
                     if (poligon.points.Length > 0) Polygons.Add(poligon);
                 }
                 if (infProtection.visibleOff)
                 {
-                    poligon = ChartPolar.createPoligon(protections[infProtection.index], protections[infProtection.index].off, 1f / getL(1f, infProtection.magnitudeType), infProtection.colorOff, "", -1f);
+                    poligon = ChartPolar.createPoligon(protections[infProtection.index], protections[infProtection.index].off, 1f / getL(1f, infProtection.magnitudeType), infProtection.colorOff, "", ChartPolar.DEF_LINEWIGTH);
                     if (poligon.points.Length > 0) Polygons.Add(poligon);
                 }
                 if (infProtection.visibleFMS && protections[infProtection.index].angleMaxSensitivity >= 0.0f)
@@ -458,7 +458,7 @@ namespace MONITOR_PRIROVIA_DZ.chart
                                     case "МТЗ":
                                         inf.magnitudeType = aMagnitudeTypes.I;
                                         protections[inf.index].type = Protection.types.circular;
-                                        protections[inf.index].kOff = 0.95f;
+                                        protections[inf.index].kOff = map.K_OZ_MTZ_OFF;
                                         protections[inf.index].value = getValue(inf, "ISRB");
                                         protections[inf.index].angleLock = -1.0f;
                                         if (getFlag(inf, "BREG_NAPR"))
@@ -475,7 +475,7 @@ namespace MONITOR_PRIROVIA_DZ.chart
                                     case "ДЗ фаза-N":
                                         inf.magnitudeType = aMagnitudeTypes.Z;
                                         int tHar = (int)tblrom.Find("$UST_GRP" + inf.grp.ToString() + "_" + inf.pref + "_STP" + inf.step.ToString() + "_CHDZ").data[0]; // круг/эллипс/полигон
-                                        protections[inf.index].kOff = 1.05f;
+                                        protections[inf.index].kOff = map.K_OZ_DZ_OFF;
                                         switch (tHar)
                                         {
                                             case 1:
@@ -553,7 +553,7 @@ namespace MONITOR_PRIROVIA_DZ.chart
                                         inf.state = "3Io_p";
                                         inf.magnitudeType = aMagnitudeTypes.I;
                                         protections[inf.index].type = Protection.types.circular;
-                                        protections[inf.index].kOff = 0.95f;
+                                        protections[inf.index].kOff = map.K_ZNZ_3Io_p_OFF;
                                         protections[inf.index].value = getValue(inf, "ISR3");
                                         protections[inf.index].angleLock = -1.0f;
                                         if (getFlag(inf, "BREG_NAPR"))
@@ -569,7 +569,7 @@ namespace MONITOR_PRIROVIA_DZ.chart
                                         inf.state = "3Uo";
                                         inf.magnitudeType = aMagnitudeTypes.U;
                                         protections[inf.index].type = Protection.types.circular;
-                                        protections[inf.index].kOff = 0.95f;
+                                        protections[inf.index].kOff = map.K_ZNZ_3Uo_OFF;
                                         protections[inf.index].value = getValue(inf, "3U0");
                                         protections[inf.index].angleLock = -1.0f;
                                         protections[inf.index].angleMaxSensitivity = -1.0f;
@@ -577,7 +577,7 @@ namespace MONITOR_PRIROVIA_DZ.chart
                                     case 3: // ДЗ
                                         inf.state = "Zo_p";
                                         inf.magnitudeType = aMagnitudeTypes.Z;
-                                        protections[inf.index].kOff = 1.05f;
+                                        protections[inf.index].kOff = map.K_ZNZ_Zo_p_OFF;
                                         int tHar1 = (int)tblrom.Find("$UST_GRP" + inf.grp.ToString() + "_" + inf.pref + "_STP" + inf.step.ToString() + "_CHZ0").data[0];
                                         switch (tHar1)
                                         {

@@ -254,8 +254,7 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
                 // go through the == operator.
                 if (obj is point)
                 {
-                    point p1 = (point)obj;
-                    return this == p1;
+                    return this == (point)obj;
                 }
                 else
                     return false;

@@ -69,7 +69,7 @@ namespace MONITOR_PRIROVIA_DZ.INFO.Tests
                         {
                             if (state == stateTests.none) return false;
                         }
-                        while (_dev.F66((uint)cAddress, data).Result != MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.FunctionResults.OKQuery);
+                        while (_dev.F66(cAddress, data).Result != MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.FunctionResults.OKQuery);
                         cAddress += sizeData;
                     }
                     state = stateTests.none;
@@ -86,7 +86,7 @@ namespace MONITOR_PRIROVIA_DZ.INFO.Tests
                         do
                         {
                             if (state == stateTests.none) return false;
-                            rs = _dev.F44((uint)cAddress, (byte)sizeData);
+                            rs = _dev.F44(cAddress, (byte)sizeData);
                         }
                         while (rs.Result != MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.FunctionResults.OKQuery);
                         

@@ -418,7 +418,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU
                 }, lengthReceivedBytes, ResponseTime);
         }
 
-        protected virtual FunctionResult SaveRegisters(byte fn, UInt16 addressFirstRegister, UInt16[] Values, int ResponseTime = -1, Boolean broadcast = false)
+        protected virtual FunctionResult SaveRegisters(byte fn, UInt16 addressFirstRegister, UInt16[] Values, int ResponseTime = DEFAULT_RESPONSE_TIME, Boolean broadcast = false)
         {
 
             byte[] AdrBytes = BitConverter.GetBytes(addressFirstRegister);

@@ -150,7 +150,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
             }
 
             byte[] bt = BitConverter.GetBytes(nextAddress);
-            FunctionResult fResult = _Dew.F44(page, bt[1], bt[0], (byte)bytes, -1);
+            FunctionResult fResult = _Dew.F44(page, bt[1], bt[0], (byte)bytes, DeviceBase.DEFAULT_RESPONSE_TIME);
             if (fResult.Result == FunctionResults.OKQuery)
             {
                 bool OK = false;

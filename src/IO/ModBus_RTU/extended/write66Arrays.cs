@@ -217,7 +217,7 @@ namespace MONITOR_PRIROVIA_DZ.IO.ModBus_RTU.extended
                     return false;
             }
 
-            FunctionResult res = _Dew.F66(page, adr[1], adr[0], dat, -1);
+            FunctionResult res = _Dew.F66(page, adr[1], adr[0], dat, DeviceBase.DEFAULT_RESPONSE_TIME);
             if (res.Result == FunctionResults.OKQuery)
             {
                 bool end = false;
