@@ -71,7 +71,12 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
         public static byte[] toBin(decimal value, int IntPart, int Fraction) {
             byte[] Tr = new byte[IntPart + Fraction];
             decimal intpart = Decimal.Truncate(value);
-            if (Fraction > 0 && (value - intpart) * (uint)Math.Pow(0x100, Fraction) > (uint)Math.Pow(0x100, Fraction) - 0.9M)
+            decimal odpart = value - intpart;
+            odpart *= (uint)Math.Pow(0x100, Fraction);
+            if(odpart - Decimal.Truncate(odpart) > 0.1M)
+                odpart += 1;
+            // a fraction rounded up to a whole unit carries into the integer part
+            if (Fraction > 0 && odpart >= (uint)Math.Pow(0x100, Fraction))
                 intpart += 1;
             byte[] v = BitConverter.GetBytes((uint)(intpart));
             int i = 0;
@@ -79,12 +84,7 @@ namespace MONITOR_PRIROVIA_DZ.Ex.match
                 Tr[i] = v[IntPart - i - 1];
             }
             if (Fraction > 0) {
-                decimal odpart = value - Decimal.Truncate(value);
-                odpart *= (uint)Math.Pow(0x100, Fraction);
-                if(odpart - Decimal.Truncate(odpart) > 0.1M)
-                    v = BitConverter.GetBytes((uint)(odpart + 1));
-                else 
-                    v = BitConverter.GetBytes((uint)(odpart));
+                v = BitConverter.GetBytes((uint)(odpart));
                 for (i = 0; i < Fraction; i++) {
                     Tr[IntPart + i] = v[Fraction - i - 1];
                 }
