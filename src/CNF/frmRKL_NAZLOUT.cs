@@ -772,11 +772,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
             parent.RequerySF += this_RequerySF;
             _info = info;
             _info.PropertyChanged += info_PropertyChanged;
-            this.FormClosed += (s, e) =>
-            {
-                parent.RequerySF -= this_RequerySF;
-                _info.PropertyChanged -= info_PropertyChanged;
-            };
+            this.FormClosed += (s, e) => _info.PropertyChanged -= info_PropertyChanged;
             _mask = "$" + mask + "_NAZLOUT";
 
             //Заполнение выбора по списку

@@ -52,11 +52,7 @@ namespace MONITOR_PRIROVIA_DZ.CNF
 
       _info = info;
       _info.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged);
-      this.FormClosed += delegate
-      {
-        parent.RequerySF -= new EventHandler<RequerySfEventArgs>(this_RequerySF);
-        _info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged);
-      };
+      this.FormClosed += delegate { _info.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(info_PropertyChanged); };
       _mask = "$" + mask + "_USLSBR";
 
       // заполняем список DI
